@@ -4,7 +4,6 @@ using System.Text;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using Dalberio.HI;
 
 namespace Dalberio.XmlParser
 {

@@ -1,7 +1,3 @@
-using Dalberio.Common;
-using Dalberio.FileEngine;
-using Dalberio.Mdx.TemplateMgr;
-using Dalberio.XmlParser.Mdx;
 using System;
 using System.Data;
 using System.Linq;

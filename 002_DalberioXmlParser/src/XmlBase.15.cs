@@ -6,15 +6,11 @@ using System.Runtime.InteropServices;
 namespace Dalberio.XmlParser
 {
     /// <summary>
-    /// COM clients bind to the ProgId and Guid below, and AutoDual exposes the class's public
+    /// COM clients bind to the ProgId and Guid set in Dalberio.XmlParser.XmlBase.cs, and AutoDual exposes the class's public
     /// members through the dual interface, so renaming or reordering public members changes what
     /// existing callers see.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.AutoDual)]
-    [ProgId("DALBERIO.XMLParser.XmlBase")]
-    [ComVisible(true)]
-    [Guid("06F6229F-EAF0-4F8F-BEA0-648357A292D3")]
-    public class XmlBase
+    public partial class XmlBase
     {
         /// <summary>
         /// Header layout of the F record. Positions are 1-based and inclusive, Delka equals
