@@ -34,16 +34,16 @@ namespace VFPcontract
             switch (typVykazu)
             {
                 case "PKP1":
-                    vykaz.NewVykaz(ObecnyVykaz.TypVykazuEnum.Pkp1, value0, value1);
+                    vykaz.NewVykaz(ObecnyVykaz.TypVykazuEnum.PKP1, value0, value1);
                     break;
                 case "PKP3":
-                    vykaz.NewVykaz(ObecnyVykaz.TypVykazuEnum.Pkp3);
+                    vykaz.NewVykaz(ObecnyVykaz.TypVykazuEnum.PKP3);
                     break;
                 case "PKP4":
-                    vykaz.NewVykaz(ObecnyVykaz.TypVykazuEnum.Pkp4);
+                    vykaz.NewVykaz(ObecnyVykaz.TypVykazuEnum.PKP4);
                     break;
                 case "PKP5":
-                    vykaz.NewVykaz(ObecnyVykaz.TypVykazuEnum.Pkp5);
+                    vykaz.NewVykaz(ObecnyVykaz.TypVykazuEnum.PKP5);
                     break;
                 default:
                     break;
@@ -62,16 +62,16 @@ namespace VFPcontract
 
             switch (vykaz.TypVykazu)
             {
-                case ObecnyVykaz.TypVykazuEnum.Pkp1:
+                case ObecnyVykaz.TypVykazuEnum.PKP1:
                     kapitola = string.Empty;
                     break;
-                case ObecnyVykaz.TypVykazuEnum.Pkp3:
+                case ObecnyVykaz.TypVykazuEnum.PKP3:
                     kapitola = string.Empty;
                     break;
-                case ObecnyVykaz.TypVykazuEnum.Pkp4:
+                case ObecnyVykaz.TypVykazuEnum.PKP4:
                     kapitola = string.Empty;
                     break;
-                case ObecnyVykaz.TypVykazuEnum.Pkp5:
+                case ObecnyVykaz.TypVykazuEnum.PKP5:
                     kapitola = string.Empty;
                     break;
                 default:
@@ -84,7 +84,7 @@ namespace VFPcontract
             SeznamXML o = this.vykaz.GenerateXml(outputFile);
 
 
-            NactiVykazVFP.SeznamXML1 b = new NactiVykazVFP.SeznamXML1() { Guid = o.GuidZpravy, FullName = outputFile, DatumVykaz = datumVykaz.ToString(), Ico = ico.Trim(), PartCount = o.PartCount, PartNumber = o.PartCount, Kod = o.Kod, SequenceID = o.SequenceID, NazevOrganizace = o.NazevOrg, Ok = true };
+            NactiVykazVFP.SeznamXML1 b = new NactiVykazVFP.SeznamXML1() { Guid = o.GuidZpravy, FullName = outputFile, DatumVykaz = datumVykaz.ToString(), Ico = ico.Trim(), PartCount = o.PartCount, PartNumber = o.PartNumber, Kod = o.Kod, SequenceID = o.SequenceID, NazevOrganizace = o.NazevOrg, Ok = true };
             return b;
         }
     }

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using Dalberio.MF.Vykazy.VykazyDataContract;
+using VykazyDataContract;
 using Dalberio.MF.Core;
 
 namespace Dalberio.MF.Vykazy

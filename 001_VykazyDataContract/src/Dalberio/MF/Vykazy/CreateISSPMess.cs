@@ -172,9 +172,9 @@ namespace Dalberio.MF.Vykazy
             {
                 XmlSerializer loSer = new XmlSerializer(typeof(EnvelopeType));
 
-                // UTF-8 encoding here writes a byte-order mark into the stream; the conversion
-                // below turns the bytes back to a string.
-                XmlTextWriter xTextWriter = new XmlTextWriter(loStream, Encoding.UTF8);
+                // UTF-8 without a byte-order mark, so the string below starts with the XML
+                // declaration.
+                XmlTextWriter xTextWriter = new XmlTextWriter(loStream, new UTF8Encoding(false));
                 //Add required XSD namespaces 
                 XmlSerializerNamespaces xNamespace = new XmlSerializerNamespaces();
 

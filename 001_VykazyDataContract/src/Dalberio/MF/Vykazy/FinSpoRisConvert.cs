@@ -1,4 +1,4 @@
-using Dalberio.MF.Vykazy.VykazyDataContract;
+using VykazyDataContract;
 using System;
 using System.IO;
 using System.Collections.Generic;

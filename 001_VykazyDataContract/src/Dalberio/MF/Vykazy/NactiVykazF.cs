@@ -526,6 +526,58 @@ namespace Dalberio.MF.Vykazy
                         break;
                     #endregion
 
+                    #region CV1 Pohledavky, Zavazky
+                    case "8817":
+                        loSouborFDataPol = (from DataPol in loSouborF
+                                            where DataPol.Kv2.Trim() != "HLAV" & DataPol.Kv1.Trim() == loRadekHlav.Kv1.Trim() & DataPol.Ico.Trim() == loRadekHlav.Ico
+                                            select DataPol).ToList();
+
+                        CV17PohledavkyConvert loCV17PohledavkyConvert = new CV17PohledavkyConvert();
+                        loISSPXMLDoc.TBody = loCV17PohledavkyConvert.PohledavkyToXML(loSouborFDataPol, loIHlVykaz);
+                        loISSPXMLDoc.TVykaz = "PohledavkySoupis";
+                        loISSPXMLDoc.TRecordTypeMsg = "017";
+
+                        lsVykazy.Add(loCreateISSP.ISSPMessToXML(loISSPXMLDoc, llAddFooter).Trim());
+                        break;
+                    case "8818":
+                        loSouborFDataPol = (from DataPol in loSouborF
+                                            where DataPol.Kv2.Trim() != "HLAV" & DataPol.Kv1.Trim() == loRadekHlav.Kv1.Trim() & DataPol.Ico.Trim() == loRadekHlav.Ico
+                                            select DataPol).ToList();
+
+                        CV18ZavazkyConvert loCV18ZavazkyConvert = new CV18ZavazkyConvert();
+                        loISSPXMLDoc.TBody = loCV18ZavazkyConvert.ZavazkyToXML(loSouborFDataPol, loIHlVykaz);
+                        loISSPXMLDoc.TVykaz = "ZavazkySoupis";
+                        loISSPXMLDoc.TRecordTypeMsg = "018";
+
+                        lsVykazy.Add(loCreateISSP.ISSPMessToXML(loISSPXMLDoc, llAddFooter).Trim());
+                        break;
+                    case "8819":
+                        loSouborFDataPol = (from DataPol in loSouborF
+                                            where DataPol.Kv2.Trim() != "HLAV" & DataPol.Kv1.Trim() == loRadekHlav.Kv1.Trim() & DataPol.Ico.Trim() == loRadekHlav.Ico
+                                            select DataPol).ToList();
+
+                        // The converter of the contingent receivables names its method PodmZavazToXML.
+                        CV20PodmPohlConvert loCV20PodmPohlConvert = new CV20PodmPohlConvert();
+                        loISSPXMLDoc.TBody = loCV20PodmPohlConvert.PodmZavazToXML(loSouborFDataPol, loIHlVykaz);
+                        loISSPXMLDoc.TVykaz = "PohledavkyPodmineneSoupis";
+                        loISSPXMLDoc.TRecordTypeMsg = "019";
+
+                        lsVykazy.Add(loCreateISSP.ISSPMessToXML(loISSPXMLDoc, llAddFooter).Trim());
+                        break;
+                    case "8820":
+                        loSouborFDataPol = (from DataPol in loSouborF
+                                            where DataPol.Kv2.Trim() != "HLAV" & DataPol.Kv1.Trim() == loRadekHlav.Kv1.Trim() & DataPol.Ico.Trim() == loRadekHlav.Ico
+                                            select DataPol).ToList();
+
+                        CV20PodmZavazConvert loCV20PodmZavazConvert = new CV20PodmZavazConvert();
+                        loISSPXMLDoc.TBody = loCV20PodmZavazConvert.PodmZavazToXML(loSouborFDataPol, loIHlVykaz);
+                        loISSPXMLDoc.TVykaz = "ZavazkyPodmineneSoupis";
+                        loISSPXMLDoc.TRecordTypeMsg = "020";
+
+                        lsVykazy.Add(loCreateISSP.ISSPMessToXML(loISSPXMLDoc, llAddFooter).Trim());
+                        break;
+                    #endregion
+
                     #region CV4 PenProstred
                     case "8821":
                         loSouborFDataPol = (from DataPol in loSouborF

@@ -93,6 +93,8 @@ namespace Dalberio.MF.Vykazy
         Module = "CSUIS",
       };
       soap.TBody = vykaz;
+      // The record type of the PKP part, as NactiVykazF gives it for 8870, 8872, 8873 and 8874.
+      soap.TRecordTypeMsg = TypVykazu == TypVykazuEnum.PKP1 ? "070" : TypVykazu == TypVykazuEnum.PKP3 ? "072" : TypVykazu == TypVykazuEnum.PKP4 ? "073" : "074";
     }
     /// <summary>
     /// Requires CreateEnvelope to have run first, because it serializes the soap field.
@@ -118,6 +120,7 @@ namespace Dalberio.MF.Vykazy
       // in another namespace would otherwise be matched.
       oXml.GuidZpravy = GetInnerTextElement(loXmlDoc, "TransactionId", "urn:cz:mfcr:iissp:schemas:Common:v1");
       oXml.KompletCesta = xmlFile;
+      oXml.Kod = soap.TRecordTypeMsg;
       return oXml;
     }
     private string GetInnerTextElement(XmlDocument xmlDoc, string tagLocalName, string uriname = "")

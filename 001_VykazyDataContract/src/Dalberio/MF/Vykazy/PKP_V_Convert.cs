@@ -7,7 +7,7 @@ using System.Text;
 using System.Xml;
 using System.Text.RegularExpressions;
 using System.Xml.Serialization;
-using Dalberio.MF.Vykazy.VykazyDataContract;
+using VykazyDataContract;
 
 using Dalberio.MF.Core;
 

@@ -8,7 +8,6 @@ using System.Xml;
 using System.Windows.Forms;
 using Dalberio.MF.Core;
 using System.Text.RegularExpressions;
-using DALBERIO_D_Vykazy;
 using VykazyDataContract;
 
 namespace Dalberio.MF.Vykazy

@@ -104,8 +104,10 @@ namespace Dalberio.OPM.Core.PAP
         public void Dispose()
         {
             GC.SuppressFinalize(this);
-            // _kam is set only in the constructor, to the default pointer value.
-            CloseHandle(_kam);
+            // _kam is set only in the constructor, to the default pointer value: a zero handle
+            // has nothing to close, and Kernel32 does not exist outside Windows.
+            if (_kam != IntPtr.Zero)
+                CloseHandle(_kam);
         }
 
         /// <summary>

@@ -1,0 +1,7 @@
+namespace Dalberio.MF.Vykazy
+{
+    public interface INactiVykazF
+    {
+        string NactiVykF(string lcNazevSouboru);
+    }
+}
