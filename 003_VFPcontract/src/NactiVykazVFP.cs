@@ -506,8 +506,9 @@ namespace VFPcontract
             // remove random numbers on the header and the footer because of changing of hash message
             if (!BezUprav)
             {
-                string decrXml = System.IO.File.ReadAllText(XmlFile);
-                decrXml = decrXml.Substring(16);
+                // The first block decrypts to 16 random bytes (the IV is not carried), so they are
+                // cut as bytes: decoded as text they need not make 16 characters.
+                string decrXml = Encoding.UTF8.GetString(decryptedBytes, 16, decryptedBytes.Length - 16);
                 int lastpos = decrXml.LastIndexOf("Envelope>\r\n");
                 if (lastpos > 0) decrXml = decrXml.Substring(0, lastpos + 9);
                 System.IO.File.WriteAllText(XmlFile, decrXml);

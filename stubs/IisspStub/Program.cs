@@ -1,6 +1,7 @@
 // Stand-in for the ministry's (MF ČR IISSP) submission web service, for tests and examples: the
 // real service cannot be had here. Run: IisspStub.exe http://127.0.0.1:PORT/ user password keyfile
 using System;
+using System.Text;
 using System.Threading;
 
 namespace IisspStub
@@ -15,10 +16,30 @@ namespace IisspStub
                 return 2;
             }
 
-            using (IisspStubServer server = new IisspStubServer(args[0], args[1], args[2], args[3]))
+            try
+            {
+                Console.OutputEncoding = new UTF8Encoding(false);
+            }
+            catch (System.IO.IOException)
+            {
+                // no console
+            }
+
+            IisspStubServer server;
+            try
+            {
+                server = new IisspStubServer(args[0], args[1], args[2], args[3]);
+                server.Start();
+            }
+            catch (Exception ex)
+            {
+                Console.Error.WriteLine("IisspStub: " + ex.Message);
+                return 1;
+            }
+
+            using (server)
             {
                 server.Log = Console.WriteLine;
-                server.Start();
                 Console.WriteLine("IISSP stub naslouchá na " + server.Prefix + " (Enter nebo Ctrl+C ukončí)");
 
                 ManualResetEvent konec = new ManualResetEvent(false);

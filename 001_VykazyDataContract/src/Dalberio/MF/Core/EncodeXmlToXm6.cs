@@ -18,6 +18,9 @@ namespace Dalberio.MF.Core
     {
         private const int BlokAes = 16;
 
+        /// <summary>Why the last XMLToXM6 failed (empty when it did not).</summary>
+        public string Chyba { get; private set; }
+
         /// <summary>
         /// True when the zip opens with the password and its first file entry reads whole
         /// (CRC checked); false otherwise (missing file, not a zip, wrong password).
@@ -49,11 +52,26 @@ namespace Dalberio.MF.Core
         /// <param name="xml">XML file to encrypt</param>
         /// <param name="xm6">Output .xm6 file (Base64 text)</param>
         /// <param name="tempDir">Folder where the key is unpacked (deleted again at the end)</param>
+        /// <returns>False on an error (Chyba says which); the .xm6 file is then not there, as the callers test.</returns>
         public bool XMLToXM6(string keyFile, string zipPassword, string xml, string xm6, string tempDir)
         {
-            byte[] key = NactiKlic(keyFile, zipPassword, tempDir);
+            this.Chyba = string.Empty;
+            try
+            {
+                Zasifruj(NactiKlic(keyFile, zipPassword, tempDir), xml, xm6);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                this.Chyba = ex.Message;
+                if (File.Exists(xm6)) File.Delete(xm6);
+                return false;
+            }
+        }
 
-            // the XML text without a byte order mark (also a U+FEFF left inside the text)
+        private static void Zasifruj(byte[] key, string xml, string xm6)
+        {
+            // the XML text without a byte order mark, nor a U+FEFF character at its start
             string xmlText = File.ReadAllText(xml).TrimStart('\uFEFF').TrimEnd();
 
             StringBuilder sb = new StringBuilder();
@@ -81,7 +99,6 @@ namespace Dalberio.MF.Core
             }
 
             File.WriteAllText(xm6, Convert.ToBase64String(encrypted), Encoding.ASCII);
-            return true;
         }
 
         /// <summary>

@@ -199,7 +199,7 @@ namespace Dalberio.MF.Vykazy
             XmlSerializer loSer = new XmlSerializer(typeof(Telvovio.Xrg.Server.GXML));
             using (MemoryStream loStream = new MemoryStream())
             {
-                using (XmlWriter loWriter = XmlWriter.Create(loStream, new XmlWriterSettings { Encoding = new UTF8Encoding(false), Indent = true }))
+                using (XmlWriter loWriter = XmlWriter.Create(loStream, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
                 {
                     loSer.Serialize(loWriter, loGxml);
                 }
