@@ -18,9 +18,6 @@ namespace Dalberio.MF.Core
     {
         private const int BlokAes = 16;
 
-        /// <summary>Why the last XMLToXM6 failed (empty when it did not).</summary>
-        public string Chyba { get; private set; }
-
         /// <summary>
         /// True when the zip opens with the password and its first file entry reads whole
         /// (CRC checked); false otherwise (missing file, not a zip, wrong password).
@@ -52,18 +49,16 @@ namespace Dalberio.MF.Core
         /// <param name="xml">XML file to encrypt</param>
         /// <param name="xm6">Output .xm6 file (Base64 text)</param>
         /// <param name="tempDir">Folder where the key is unpacked (deleted again at the end)</param>
-        /// <returns>False on an error (Chyba says which); the .xm6 file is then not there, as the callers test.</returns>
+        /// <returns>False on an error; the .xm6 file is then not there, as the callers test.</returns>
         public bool XMLToXM6(string keyFile, string zipPassword, string xml, string xm6, string tempDir)
         {
-            this.Chyba = string.Empty;
             try
             {
                 Zasifruj(NactiKlic(keyFile, zipPassword, tempDir), xml, xm6);
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                this.Chyba = ex.Message;
                 if (File.Exists(xm6)) File.Delete(xm6);
                 return false;
             }
