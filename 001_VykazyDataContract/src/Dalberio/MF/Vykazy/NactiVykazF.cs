@@ -132,6 +132,8 @@ namespace Dalberio.MF.Vykazy
             List<VetaF> loSouborF = new List<VetaF>();
             Parser loParser = new Parser(lcNazevSouboru, "");
             loSouborF = loParser.ParseFile();
+            // Comment lines (CMNT) hold no report data: every report leaves them out, not only 8804.
+            loSouborF = loSouborF.Where(DataPol => DataPol.Kv2.Trim() != "CMNT").ToList();
 
             // This is the current instance, not a new one, so the envelope is stored on this
             // object's field.
@@ -392,7 +394,7 @@ namespace Dalberio.MF.Vykazy
                     case "8804":
                         // The notes statement leaves out CMNT rows along with the header. The PKP
                         // parts 8870–8875 leave out KONT rows instead, and the other reports keep
-                        // both kinds.
+                        // KONT rows (CMNT rows are gone since the file was read).
                         loSouborFDataPol = (from DataPol in loSouborF
                                             where DataPol.Kv2.Trim() != "HLAV" & DataPol.Kv2.Trim() != "CMNT" & DataPol.Kv1.Trim() == loRadekHlav.Kv1.Trim() & DataPol.Ico.Trim() == loRadekHlav.Ico
                                             select DataPol).ToList();

@@ -46,16 +46,11 @@ namespace Dalberio.MF.Vykazy
             this.DataVykazy.Clear();
             this.Chyba = string.Empty;
 
-            // NactiVykF2 raises PropertyChanged with the transaction id at the start of every report
-            // header and adds one DataVykazy entry at its end: the messages from one event to the
-            // next belong to that header (8876 gives several messages, or none).
+            // NactiVykF2 raises PropertyChanged at the start of every report header and adds one
+            // DataVykazy entry (date, ICO, name) at its end: the messages from one event to the next
+            // belong to that header (8876 gives several messages, or none).
             List<int> lnZacatky = new List<int>();
-            List<string> lsTransakce = new List<string>();
-            PropertyChangedEventHandler loZacatek = (s, e) =>
-            {
-                lnZacatky.Add(this.LsVykazy.Count);
-                lsTransakce.Add(e.PropertyName);
-            };
+            PropertyChangedEventHandler loZacatek = (s, e) => lnZacatky.Add(this.LsVykazy.Count);
 
             string lcPrilohy = Path.GetDirectoryName(Path.GetFullPath(fFile));
             List<string> lsZpravy;
