@@ -56,6 +56,7 @@ namespace VfpHost
 
         public static int Main(string[] args)
         {
+            Console.OutputEncoding = new System.Text.UTF8Encoding(false);
             if (args.Length == 0)
             {
                 Console.WriteLine("Commands:");
@@ -68,6 +69,7 @@ namespace VfpHost
                 Console.WriteLine("  xm62xml <file.xm6> <out.xml> <aes.key>       .xm6 -> XML");
                 Console.WriteLine("  verifyzip <key.zip> <password>");
                 Console.WriteLine("  send <file.xm6> <url>                        SendXM6SyncProxy");
+                Console.WriteLine("  sendold <file.xm6> <url>                     SendXM6 (answers after 8 s)");
                 Console.WriteLine("  validate <message.xml> <xsddir/> [gxml]      XmlValid");
                 Console.WriteLine("  inbox <url> <ic> <from yyyy-MM-dd> <to>      InboxVFP.DownloadSeznam + ZpravaInfo");
                 Console.WriteLine("  message <url> <ic> <id>                      InboxVFP.DownloadZprava");
@@ -110,6 +112,9 @@ namespace VfpHost
                         Console.WriteLine("{0} {1} {2} {3}", status.SendOK, status.StatusCode, status.StatusDescription, status.FaultString);
                         return status.SendOK ? 0 : 2;
                     }
+                case "sendold":
+                    Console.WriteLine(host.SendXM6(args[1], Env("VFP_USER", "uzivatel"), Env("VFP_PASSWORD", "heslo"), args[2]));
+                    return 0;
                 case "validate":
                     {
                         string chyby = host.XmlValid(args[1], args[2], args.Length > 3);
