@@ -238,9 +238,7 @@ namespace Dalberio.XmlParser
                     // name and folder.
                     FileInfo fiAttach = new FileInfo(dc.Table.Rows[lnRow - 1]["souborJmeno"].ToString());
                     FileInfo fiMyFile = new FileInfo(lcOutFile);
-                    // The folder is obtained by cutting "\name" out of the full path. This relies
-                    // on Windows path separators.
-                    lcNewText = UZPrevodTyp.GetFileName(fiAttach.Name, fiMyFile.Name, fiMyFile.FullName.Replace("\\"+fiMyFile.Name," ").Trim(), lcOutPath, lcFileRezim);
+                    lcNewText = UZPrevodTyp.GetFileName(fiAttach.Name, fiMyFile.Name, fiMyFile.DirectoryName, lcOutPath, lcFileRezim);
                     radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "0050", 24);
                     radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "A", 28);
                     radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, lnRow.ToString().PadLeft(3, '0'), 8);
@@ -267,7 +265,7 @@ namespace Dalberio.XmlParser
                 case "ZaznamUcetni_Text":
                     FileInfo fiAttach1 = new FileInfo(dc.Table.Rows[lnRow - 1]["souborJmeno"].ToString());
                     FileInfo fiMyFile1 = new FileInfo(lcOutFile);
-                    lcNewText = UZPrevodTyp.GetFileName(fiAttach1.Name, fiMyFile1.Name, fiMyFile1.FullName.Replace("\\"+fiMyFile1.Name," ").Trim(), lcOutPath, lcFileRezim);
+                    lcNewText = UZPrevodTyp.GetFileName(fiAttach1.Name, fiMyFile1.Name, fiMyFile1.DirectoryName, lcOutPath, lcFileRezim);
                     radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "0070", 24);
                     radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, lnRow.ToString().PadLeft(3, '0'), 8);
                     GetWriteText(lcNewText, radekF_ELMELIN, loSB, col, "TextFile"); 
@@ -287,7 +285,7 @@ namespace Dalberio.XmlParser
                 case "Dokument_Text":
                     FileInfo fiAttach2 = new FileInfo(dc.Table.Rows[lnRow - 1]["souborJmeno"].ToString());
                     FileInfo fiMyFile2 = new FileInfo(lcOutFile);
-                    lcNewText = UZPrevodTyp.GetFileName(fiAttach2.Name, fiMyFile2.Name, fiMyFile2.FullName.Replace("\\"+ fiMyFile2.Name," ").Trim(), lcOutPath, lcFileRezim);
+                    lcNewText = UZPrevodTyp.GetFileName(fiAttach2.Name, fiMyFile2.Name, fiMyFile2.DirectoryName, lcOutPath, lcFileRezim);
                     radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "0090", 24);
                     radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, lnRow.ToString().PadLeft(3, '0'), 8);
                     GetWriteText(lcNewText, radekF_ELMELIN, loSB, col, "TextFile");

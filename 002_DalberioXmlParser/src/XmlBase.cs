@@ -1614,6 +1614,111 @@ namespace Dalberio.XmlParser
                                                     llIsRadekData = false;
                                                 }
                                                 break;
+                                            case "castf_polozkaa":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0A", 24);
+                                                lcOutTextF = get004FAStav(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkaa_fondtvorba":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0A", 24);
+                                                lcOutTextF = get004FATvorba(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkaa_fondcerpani":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0A", 24);
+                                                lcOutTextF = get004FACerpani(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkabcd_polozkafb":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0B", 24);
+                                                lcOutTextF = get004FBStav(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkafb_fondtvorba":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0B", 24);
+                                                lcOutTextF = get004FBTvorba(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkafb_fondcerpani":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0B", 24);
+                                                lcOutTextF = get004FBCerpani(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkabcd_polozkafc":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0C", 24);
+                                                lcOutTextF = get004FCStav(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkafc_fondtvorba":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0C", 24);
+                                                lcOutTextF = get004FCTvorba(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkafc_fondcerpani":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0C", 24);
+                                                lcOutTextF = get004FCCerpani(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkabcd_polozkafd":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0D", 24);
+                                                lcOutTextF = get004FDStav(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkafd_fondtvorba":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0D", 24);
+                                                lcOutTextF = get004FDTvorba(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkafd_fondcerpani":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0D", 24);
+                                                lcOutTextF = get004FDCerpani(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkaef_polozkafe":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0E", 24);
+                                                lcOutTextF = get004FEStav(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkafe_fondtvorba":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0E", 24);
+                                                lcOutTextF = get004FETvorba(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkafe_fondcerpani":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0E", 24);
+                                                lcOutTextF = get004FECerpani(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkaef_polozkaff":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0F", 24);
+                                                lcOutTextF = get004FFStav(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkaff_fondtvorba":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0F", 24);
+                                                lcOutTextF = get004FFTvorba(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkaff_fondcerpani":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0F", 24);
+                                                lcOutTextF = get004FFCerpani(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkaef_polozkafg":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0G", 24);
+                                                lcOutTextF = get004FGStav(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkafg_fondtvorba":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0G", 24);
+                                                lcOutTextF = get004FGTvorba(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
+                                            case "polozkafg_fondcerpani":
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "F0G", 24);
+                                                lcOutTextF = get004FGCerpani(lcOutTextF, radek, k, lsDT1.Columns[k]);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, "01", 32);
+                                                break;
                                             case "ucetnizaverkapriloha_castg":
                                                 if (lsDT1.Columns[k].ColumnName == "CastG_Id" & lsDT1.TableName.ToLower() != "radek")
                                                 {
@@ -3009,9 +3114,9 @@ namespace Dalberio.XmlParser
                                             lcTmpStr = buildLineF_Elmelin(lcTmpStr, dataRow["PolozkaCislo"].ToString().ToString(), 28);
                                             lcOutTextF = lcTmpStr;
                                         }
-                                        // The explanatory amount is written as text lines. The
-                                        // other columns go through the row formatter.
-                                        if (lsDT1.Columns[k].ColumnName == "CastkaVysvetlovana")
+                                        // The explanation is written as text lines. The other
+                                        // columns go through the row formatter.
+                                        if (lsDT1.Columns[k].ColumnName == "Vysvetleni")
                                         {
                                             GetWriteText(radek, lcTmpStr, lcOutFileF, k, "TextE");
                                         }

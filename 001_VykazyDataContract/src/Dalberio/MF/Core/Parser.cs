@@ -170,10 +170,8 @@ namespace Dalberio.MF.Core
                     v.Dal = 0m;
                     break;
                 case "KONT":
-                    // Contact: the converters read name, e-mail and phone at UkazatelNazev 34, 74 and
-                    // 124 (columns 133, 173, 223) and trim them; 002 writes them one column further
-                    // (134, 174, 224, XmlBase.cs:711-716), which reads back the same up to a name of 39
-                    // and an e-mail of 49 characters.
+                    // Contact: the converters read name, e-mail and phone at UkazatelNazev 35, 75 and
+                    // 125 (columns 134, 174, 224), where 002 writes them (XmlBase.cs:711-716).
                     v.Md = 0m;
                     v.Dal = 0m;
                     break;

@@ -172,8 +172,7 @@ namespace Dalberio.MF.Vykazy
                 // one single path.
                 lcFile = lcFile + (rec.IdUk.Substring(2, 6) + rec.Text.Substring(0, 56) + rec.PopisPol.Substring(0, 50)).Substring(0, 112);
             }
-            //přidání mezery pro formátování textu v čitelelné podobě
-            lcFile = lcFile.Trim() + " ";
+            lcFile = lcFile.Trim();
 
             // A path that does not exist as given is reduced to its file name and looked up in
             // CestaCV5prilohy instead, so the row may hold either a full path or a bare name.
@@ -187,8 +186,7 @@ namespace Dalberio.MF.Vykazy
             // Keeps the resolved path of the row 50 attachment.
             _file = lcFile;
 
-            //přidání mezery pro formátování textu v čitelelné podobě
-            lcFile = lcFile.Trim() + " ";
+            lcFile = lcFile.Trim();
 
             if (File.Exists(lcFile))
             {
@@ -266,10 +264,9 @@ namespace Dalberio.MF.Vykazy
                     lnIndex++;
                 }
 
-                //přidání mezery pro formátování textu v čitelelné podobě
-                if (File.Exists(lcFile.Trim() + " "))
+                if (File.Exists(lcFile.Trim()))
                 {
-                    lcFile = lcFile.Trim() + " ";
+                    lcFile = lcFile.Trim();
                     var loBin = new BinToBase64xml();
                     var loFi = new FileInfo(lcFile);
                     var loBinarni = new BinarniDataType
@@ -343,8 +340,7 @@ namespace Dalberio.MF.Vykazy
                 // one single path.
                 lcFile = lcFile + (rec.IdUk.Substring(2, 6) + rec.Text.Substring(0, 56) + rec.PopisPol.Substring(0, 50)).Substring(0, 112);
             }
-            //přidání mezery pro formátování textu v čitelelné podobě
-            lcFile = lcFile.Trim() + " ";
+            lcFile = lcFile.Trim();
 
             if (File.Exists(lcFile))
             {

@@ -105,11 +105,8 @@ namespace Dalberio.MF.Vykazy
                     laRadekRozsireni.VykazCast = new IdentifikatorType { Value = laDataHlaDotaz.UkazatelNazev.Substring(30, 5).Trim() };
                 }
 
-                if (!string.IsNullOrEmpty(laDataHlaDotaz.UkazatelNazev.Substring(66, 14).Trim()))
+                if (!string.IsNullOrEmpty(laDataHlaDotaz.UkazatelNazev.Substring(67, 14).Trim()))
                 {
-                    // The emptiness test reads 14 characters from offset 66, but the value reads
-                    // 14 characters from offset 67. UkazatelNazev must therefore be at least 81
-                    // characters long here.
                     laRadekRozsireni.VykazDatumPrijeti = new DatumCasType { Value = laDataHlaDotaz.UkazatelNazev.Substring(67,14).Trim().DateFToDateXml() };
                 }
 
@@ -193,7 +190,7 @@ namespace Dalberio.MF.Vykazy
                 {
                     DatumSestaveni = new DatumSestaveniType { Value = loDataHlavicka.DatumSestaveni.DateFToDateXml() },
                     DatumVykaz = new DatumVykazType { Value = loDataHlavicka.DatumVykaz.DateFToDateXml() },
-                    FinancniCastkaRad = new FinancniCastkaRadType { Value = loDataHlavicka.Rad },
+                    FinancniCastkaRad = SpolecneMetody.NaplnHlavicku(loDataHlavicka).FinancniCastkaRad,
                     SubjektICO = new SubjektICOType { Value = loDataHlavicka.ICO }
                 };
                 //Nastaví měnu
@@ -206,16 +203,16 @@ namespace Dalberio.MF.Vykazy
                     if(loDataHlavicka.Kapitola != "700")
                         laVykazHlavicka.Kapitola = new KapitolaType { Value = loDataHlavicka.Kapitola };
 
-                // The contact block is written only when the whole 120-character span 34..153 is
+                // The contact block is written only when the whole 120-character span 35..154 is
                 // non-blank. It is split into name (40), email (50) and phone (30), so
-                // UkazatelNazev needs at least 154 characters.
-                if (!string.IsNullOrEmpty(laDataHla.UkazatelNazev.Substring(34, 120).Trim()))
+                // UkazatelNazev needs at least 155 characters.
+                if (!string.IsNullOrEmpty(laDataHla.UkazatelNazev.Substring(35, 120).Trim()))
                 {
                     laVykazHlavicka.OsobaKontaktni = new OsobaKontaktniType()
                                                      {
-                                                         OsobaKontaktniJmeno = new OsobaKontaktniJmenoType {Value = laDataHla.UkazatelNazev.Substring(34,40).Trim()},
-                                                         OsobaKontaktniEmail = new EmailType{Value = laDataHla.UkazatelNazev.Substring(74,50).Trim()},
-                                                         OsobaKontaktniTelefon = new FaxTelefonCisloType{Value = laDataHla.UkazatelNazev.Substring(124,30).Trim()}
+                                                         OsobaKontaktniJmeno = new OsobaKontaktniJmenoType {Value = laDataHla.UkazatelNazev.Substring(35,40).Trim()},
+                                                         OsobaKontaktniEmail = new EmailType{Value = laDataHla.UkazatelNazev.Substring(75,50).Trim()},
+                                                         OsobaKontaktniTelefon = new FaxTelefonCisloType{Value = laDataHla.UkazatelNazev.Substring(125,30).Trim()}
                                                      };
                 }
 

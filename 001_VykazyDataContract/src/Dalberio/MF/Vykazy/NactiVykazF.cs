@@ -247,12 +247,12 @@ namespace Dalberio.MF.Vykazy
                 loISSPXMLDoc.HSender.SubjectName = loRadekHlav.HNazev.Trim();
                 loISSPXMLDoc.HSender.ICO = loRadekHlav.Ico.Trim();
 
-                // Takes 120 characters from offset 34 of each contact row's UkazatelNazev.
-                // Substring throws if that text is shorter than 154 characters, so every contact
-                // row must carry the full-width field.
+                // Takes 120 characters from offset 35 of each contact row's UkazatelNazev (columns
+                // 134-253, where 002 writes the contact). Substring throws if that text is shorter
+                // than 155 characters, so every contact row must carry the full-width field.
                 var loOsobaKontakt = (from DataPol in loSouborF
                                       where DataPol.Kv2.Trim() == "KONT" & DataPol.Kv1.Trim() == loRadekHlav.Kv1.Trim() & DataPol.Ico.Trim() == loRadekHlav.Ico
-                                      select DataPol.UkazatelNazev.Substring(34, 120)).ToList();
+                                      select DataPol.UkazatelNazev.Substring(35, 120)).ToList();
 
                 // Detail reports 8831 to 8838 with no contact row of their own borrow the contact
                 // of the summary report 8830 for the same ICO. Only the first contact found is
@@ -262,7 +262,7 @@ namespace Dalberio.MF.Vykazy
                 {
                     loOsobaKontakt = (from DataPol in loSouborF
                                       where DataPol.Kv2.Trim() == "KONT" & DataPol.Kv1.Trim() == "8830" & DataPol.Ico.Trim() == loRadekHlav.Ico
-                                      select DataPol.UkazatelNazev.Substring(34, 120)).ToList();
+                                      select DataPol.UkazatelNazev.Substring(35, 120)).ToList();
                 }
 
                 if (loOsobaKontakt.Count > 0)

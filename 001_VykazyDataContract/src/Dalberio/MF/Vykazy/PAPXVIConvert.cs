@@ -78,9 +78,9 @@ namespace Dalberio.MF.Vykazy
                             if (SpolecneMetody.TestPartnerZeme(PapPartAP))
                             {
                                 rowElement.PartnerUcetPodrozvahovy.Items.Add(new PartnerNerezidentVycetType() { Value = PapPartAP.Trim() });
-                                // For a country partner, the name field repeats the country code
-                                // itself.
-                                rowElement.PartnerUcetPodrozvahovy.Items.Add(new TextType { Value = PapPartAP.Trim() });
+                                // For a country partner, the name is Nastroj2[1] followed by
+                                // UkazatelNazev, where 002 writes it.
+                                rowElement.PartnerUcetPodrozvahovy.Items.Add(new TextType { Value = (lsData[0].Nastroj2.Substring(1, 1) + lsData[0].UkazatelNazev).Trim() });
                             }
 
                             else

@@ -46,7 +46,7 @@ namespace Dalberio.MF.Vykazy
                 {
                     PolozkaCislo = new PolozkaPKPCast6Type()
                     {
-                        Value = PrevodCislaRadku(lcRadekCislo.Trim())
+                        Value = PrevodCislaRadku(lcRadekCislo.Substring(4).Trim())
                     },
                 };
 

@@ -118,9 +118,9 @@ namespace Dalberio.MF.Vykazy
             foreach (VetaF ll in lsDataF)
             {
                 string lcData="";
-                // Md is written with the default ToString of the current culture, and, unlike the
-                // profit and loss amounts, it is not rounded.
-                lcData = ll.Md.ToString();
+                // Md is written as an XML number (decimal point, no trailing zeros), and, unlike
+                // the profit and loss amounts, it is not rounded.
+                lcData = ll.Md.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture);
                 switch (ll.IdUk.Substring(4, 2))
                 {
                     case "01":
