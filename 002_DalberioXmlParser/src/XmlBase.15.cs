@@ -138,6 +138,7 @@ namespace Dalberio.XmlParser
         public class Enumerator : IEnumerator, IDisposable
         {
             private string kod;
+            private bool dalsi = true;
             public Enumerator(string kod)
             {
                 this.kod = kod;
@@ -145,7 +146,10 @@ namespace Dalberio.XmlParser
 
             bool IEnumerator.MoveNext()
             {
-                return true;
+                // Kod is the only item.
+                bool ret = this.dalsi;
+                this.dalsi = false;
+                return ret;
             }
 
             void IEnumerator.Reset()

@@ -75,6 +75,16 @@ namespace Dalberio.Tests
         }
     }
 
+    public class XmlBaseDefFileTests
+    {
+        [Fact]
+        public void AnItemOfTheReportListEnumeratesItsCodeOnce()
+        {
+            var rozvaha = new XmlParserVFP().CodeRepF_ELMELIN.First(d => d.Popis == "Rozvaha");
+            Assert.Equal(new[] { "001" }, rozvaha.Cast<string>().Take(2).ToArray());
+        }
+    }
+
     public class RegEx3Tests
     {
         [Fact]
