@@ -148,15 +148,16 @@ namespace Dalberio.XmlParser
             try
             {
                 decimal x = 0;
-                // The decimal separator is dropped, so under a culture that parses a comma as the
-                // decimal separator, "12.50" becomes "1250". When parsing fails, the commas are
-                // turned into dots and nothing else changes.
+                // The decimal separator is dropped and the hundredths filled in, so under a
+                // culture that parses a comma as the decimal separator, "12.50" and "12.5" become
+                // "1250". When parsing fails, the commas are turned into dots and nothing else
+                // changes.
                 n = n.Replace('.', ',');
                 if (decimal.TryParse(n, out x))
                 {
                     var s = n.Split(',');
                     n = s[0];
-                    if (s.Length > 1) n += s[1];
+                    if (s.Length > 1) n += s[1].PadRight(2, '0');
                 }
                 else
                 {

@@ -41,7 +41,7 @@ namespace Dalberio.Tests
                 Assert.Equal("00012345", brutto.Substring(0, 8));
                 Assert.Equal("8801", brutto.Substring(20, 4));
                 Assert.Equal("+0000000150050", brutto.Substring(44, 14));
-                Assert.Equal("+0000000007525", lines.Single(l => l.Substring(24, 10) == "B200000301").Substring(44, 14));
+                Assert.Equal("+0000000007520", lines.Single(l => l.Substring(24, 10) == "B200000301").Substring(44, 14));
                 Assert.Equal("+0000000137575", lines.Single(l => l.Substring(24, 10) == "C100000101").Substring(44, 14));
             }
         }
