@@ -32,6 +32,7 @@ namespace Dalberio.Tests
                 Assert.Equal("8801HLAV", hlav.Substring(20, 8));
                 Assert.Equal("31122025", hlav.Substring(28, 8));
                 Assert.Equal("20012026", hlav.Substring(36, 8));
+                Assert.Equal("Obec Příkladov", hlav.Substring(64, 60).TrimEnd());
                 Assert.Equal("0123456789abcdef0123456789abcdef", hlav.Substring(134, 32));
 
                 Assert.Equal("8801CMNTUkázkový výkaz", lines[1].Substring(20).TrimEnd());
