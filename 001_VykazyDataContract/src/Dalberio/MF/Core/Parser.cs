@@ -42,11 +42,6 @@ namespace Dalberio.MF.Core
             this.TypDokumentu = this.kodVykazu;
         }
 
-        public string FileName
-        {
-            get { return this.fileName; }
-        }
-
         /// <summary>
         /// Report codes (Kv1) of the HLAV lines read, comma-separated; before ParseFile, or when the
         /// file has no HLAV line, the code given to the constructor.
@@ -164,20 +159,11 @@ namespace Dalberio.MF.Core
 
             switch (v.Kv2)
             {
-                case "HLAV":
-                    // 44-63 hold the unit ids, not amounts.
-                    v.Md = 0m;
-                    v.Dal = 0m;
-                    break;
-                case "KONT":
-                    // Contact: the converters read name, e-mail and phone at UkazatelNazev 35, 75 and
-                    // 125 (columns 134, 174, 224), where 002 writes them (XmlBase.cs:711-716).
-                    v.Md = 0m;
-                    v.Dal = 0m;
-                    break;
-                case "CMNT":
-                    // ICO, 6 blanks, "DJ", entity type, blank, Kv1, "CMNT", then the comment.
-                    v.Text = r.Substring(28).TrimEnd();
+                case "HLAV":   // 44-63 hold the unit ids, not amounts.
+                case "KONT":   // Contact: the converters read name, e-mail and phone at
+                               // UkazatelNazev 35, 75 and 125 (columns 134, 174, 224), where 002
+                               // writes them (XmlBase.cs:711-716).
+                case "CMNT":   // No amounts; NactiVykF2 leaves comment lines out.
                     v.Md = 0m;
                     v.Dal = 0m;
                     break;
