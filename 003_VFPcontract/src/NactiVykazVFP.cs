@@ -338,6 +338,7 @@ namespace VFPcontract
                  aSeznamSouboru[0].NazevOrg="";
                  aSeznamSouboru[0].ICO="00000000";
                  aSeznamSouboru[0].Kod="xxx";
+                 aSeznamSouboru[0].NactenoOk = true;
             }
 
             System.IO.Directory.Delete(pathTmp, true);

@@ -51,7 +51,7 @@ namespace VfpHost
                 var d = z.Detail(i);
                 Console.WriteLine("  {0} {1} {2}: {3}", d.Timestamp, d.Komponenta, d.ZaznamTyp, d.ZaznamText);
             }
-            return string.IsNullOrEmpty(z.ZpravaId) ? 2 : 0;
+            return string.IsNullOrEmpty(z.StavId) ? 2 : 0;
         }
 
         public static int Main(string[] args)

@@ -65,6 +65,7 @@ namespace Dalberio.Tests
         {
             var host = new NactiVykazVFP { PersonId = "P1", PersonName = "Jan Novák", Email = "jan@obec.cz", PhoneNumber1 = "777555666" };
             string xm6 = Xm6(host);
+            Assert.True(host.SeznamSouboru(1).Ok);
 
             Assert.True(host.XM6ToXML(xm6, files.InDir("zpet.xml"), klic, false));
             Assert.Equal(File.ReadAllText(files.InDir("pkp4.xml")).Trim(), File.ReadAllText(files.InDir("zpet.xml")).Trim());
