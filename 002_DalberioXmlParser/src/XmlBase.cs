@@ -3262,8 +3262,9 @@ namespace Dalberio.XmlParser
                                         {
                                             lcTmpStr = buildLineF_Elmelin(lcOutTextF, "N", 14);
                                             lcTmpStr = buildLineF_Elmelin(lcTmpStr, "0010", 24);
-                                            lcTmpStr = buildLineF_Elmelin(lcTmpStr, UpravaRetezce.GetKodVykazuPKP(dataRow["KodVykazu"].ToString()), 28);
-                                            lcTmpStr = buildLineF_Elmelin(lcTmpStr, UpravaRetezce.GetCisloPolozkyPKP(dataRow["PolozkaCislo"].ToString(), 4), 30);
+                                            lcTmpStr = getPKPPartner(lcTmpStr, dataRow["Radek_Id"].ToString(), lsXmlData);
+                                            lcTmpStr = buildLineF_Elmelin(lcTmpStr, lcTmpStr.Substring(72, 8), 28);
+                                            lcTmpStr = buildLineF_Elmelin(lcTmpStr, dataRow["VlivKod"].ToString(), 42);
                                         }
                                         lcOutTextF = getPKPIIRadek(lcTmpStr, radek, k, lsDT1.Columns[k]);
                                         if (llOkRadek)

@@ -104,8 +104,18 @@ namespace Dalberio.Tests
             Equal(pkp1, "ObdobiBezneNetto", "1300.25");
             Equal(pkp1, "ObdobiMinule", "900.10");
 
-            // 071 (PKP2) is not in the trip: 002 writes its rows from KodVykazu and PolozkaCislo,
-            // which Cast2 rows do not have.
+            XDocument pkp2 = Trip("071", "VykazPKPCast2", "PKP:Cast2",
+                "<Cast2><Radek><Partner><PartnerIC>00023456</PartnerIC></Partner><KapitalZakladniPodil>25.50</KapitalZakladniPodil>"
+                + "<KapitalVlastni>1200.40</KapitalVlastni><FondyKapitalove>300.10</FondyKapitalove><VlivKod>V</VlivKod></Radek>"
+                + "<Radek><Partner><PartnerIC>00034567</PartnerIC></Partner><KapitalVlastni>800.20</KapitalVlastni>"
+                + "<VysledekHospodareniObdobiBezne>-45.30</VysledekHospodareniObdobiBezne><VlivKod>R</VlivKod></Radek></Cast2>");
+            Equal(pkp2, "PartnerIC", "00023456", "00034567");
+            Equal(pkp2, "VlivKod", "V", "R");
+            Equal(pkp2, "KapitalZakladniPodil", "25.50");
+            Equal(pkp2, "KapitalVlastni", "1200.40", "800.20");
+            Equal(pkp2, "FondyKapitalove", "300.10");
+            Equal(pkp2, "VysledekHospodareniObdobiBezne", "-45.30");
+
             XDocument pkp3 = Trip("072", "VykazPKPCast3", "PKP:Cast3",
                 "<Cast3><Radek><KodVykazu>MZA</KodVykazu><PolozkaCislo>A.II.3.</PolozkaCislo><Partner><PartnerIC>00023456</PartnerIC></Partner>"
                 + "<CastkaBrutto>700.30</CastkaBrutto></Radek>"
