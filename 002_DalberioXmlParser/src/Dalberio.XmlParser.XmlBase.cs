@@ -51,7 +51,7 @@ namespace Dalberio.XmlParser
         /// <param name="pozice">Startovací pozice pro zapis položky do řádku</param>
         /// <returns></returns>
         [ComVisible(true)]
-        public static string buildLineF_Elmelin(string radek, string polozka, int pozice)
+        public string buildLineF_Elmelin(string radek, string polozka, int pozice)
         {
 
             // The item overwrites the line in place and the line keeps its length. For example,

@@ -29,55 +29,55 @@ namespace Dalberio.XmlParser
                     // The amount goes to position 44 and the item code to position 27. Every case
                     // in this file uses the same two positions and the same UprNumString
                     // arguments, so the positions must be changed in all cases at once.
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
                     // In the drawings sections the item codes start at 30000 for the total. Each
                     // further item adds one: 30001, 30002 and so on, in the order of the cases.
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30000", 27);
                     break;
 
                 case "PujckyUcelBytovy":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30001", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30001", 27);
                     break;
 
                 case "Stravovani":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30002", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30002", 27);
                     break;
 
                 case "Rekreace":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30003", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30003", 27);
                     break;
 
                 case "Kultura":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30004", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30004", 27);
                     break;
 
                 case "PujckyVypomociSocialni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30005", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30005", 27);
                     break;
 
                 case "DaryPoskytnute":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30006", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30006", 27);
                     break;
 
                 case "UhradaPripojisteniPenzijni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30007", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30007", 27);
                     break;
 
                 case "UhradaPojisteniSoukromeZivotni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30008", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30008", 27);
                     break;
 
                 case "FondUzitiOstatni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30009", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30009", 27);
                     break;
 
                 // Any column not listed here, such as an identifier column, clears the flag.
@@ -104,13 +104,13 @@ namespace Dalberio.XmlParser
             {
                 //F_ELMELIN_904_B - Stav,
                 case "FondStavPocatecni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "10000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "10000", 27);
                     break;
 
                 case "FondStavKonecny":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "40000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "40000", 27);
                     break;
 
                 // Any other column leaves the line untouched and marks it as not recognised.
@@ -136,43 +136,43 @@ namespace Dalberio.XmlParser
                 case "FondTvorbaSoucet":
                     // The total and its items share one code series. A new item must take the next
                     // free number so that no two columns write the same code.
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20000", 27);
                     break;
 
                 case "ProstredkyZahraniciUcelove":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20001", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20001", 27);
                     break;
 
                 case "DaryUcelove":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20002", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20002", 27);
                     break;
 
                 case "ProstredkyZahraniciNeucelove":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20003", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20003", 27);
                     break;
 
                 case "DaryNeucelove":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20004", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20004", 27);
                     break;
 
                 case "OdvodyProstredkyNeopravneneZadrzene":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20005", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20005", 27);
                     break;
 
                 case "PrijmyMajetekProdejNabytDarem":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20006", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20006", 27);
                     break;
 
                 case "PrijmyMajetekStatu":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20007", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20007", 27);
                     break;
 
                 // Columns outside this list are reported as unrecognised and produce no output.
@@ -197,45 +197,45 @@ namespace Dalberio.XmlParser
             {
                 //F_ELMELIN_904_B - Cerpani
                 case "FondCerpaniSoucet":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30000", 27);
                     break;
 
                 // The same column name maps to 20001 in get904FBTvorba. Here, in the drawings
                 // section, it maps to 30001.
                 case "ProstredkyZahraniciUcelove":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30001", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30001", 27);
                     break;
 
                 case "DaryUcelove":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30002", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30002", 27);
                     break;
 
                 case "ProstredkyZahraniciNeucelove":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30003", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30003", 27);
                     break;
 
                 case "DaryNeucelove":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30004", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30004", 27);
                     break;
 
                 case "MajetekReprodukce":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30005", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30005", 27);
                     break;
 
                 case "MajetekReprodukceMinisterstvoObrany":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30006", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30006", 27);
                     break;
 
                 case "Ostatni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30007", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30007", 27);
                     break;
 
                 // Columns outside this list are reported as unrecognised and produce no output.
@@ -259,13 +259,13 @@ namespace Dalberio.XmlParser
             {
                 //F_ELMELIN_904_C - Stav
                 case "FondStavPocatecni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "10000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "10000", 27);
                     break;
 
                 case "FondStavKonecny":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "40000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "40000", 27);
                     break;
 
                 // Any other column leaves the line untouched and marks it as not recognised.
@@ -288,50 +288,50 @@ namespace Dalberio.XmlParser
             {
                 //F_ELMELIN_904_C - Tvorba
                 case "FondTvorbaSoucet":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20000", 27);
                     break;
 
                 case "HospodareniVysledekZlepseny":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20001", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20001", 27);
                     break;
 
                 case "DotaceNespotrebovaneEU":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20002", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20002", 27);
                     break;
 
                 case "DotaceNespotrebovaneSmlouvyMezinarodni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20003", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20003", 27);
                     break;
 
                 case "ProstredkyZahranicniUcelove":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20004", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20004", 27);
                     break;
 
                 case "ProstredkyZahranicniNeucelove":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20005", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20005", 27);
                     break;
 
                 case "PenezniDaryUcelove":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20006", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20006", 27);
                     break;
 
                 case "PenezniDaryNeucelove":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20007", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20007", 27);
                     break;
 
                 // "Ostatni" is matched by exact column name, so it takes a different code in each
                 // section method. Here it maps to 20008.
                 case "Ostatni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20008", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20008", 27);
                     break;
 
                 // Columns outside this list are reported as unrecognised and produce no output.
@@ -354,53 +354,53 @@ namespace Dalberio.XmlParser
             {
                 //F_ELMELIN_904_C - Cerpani
                 case "FondCerpaniSoucet":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30000", 27);
                     break;
 
                 // This spelling and the one in the next case both write code 30001, so either
                 // column name in the input yields the same item. If both are present, both write
                 // to the same code.
                 case "HospodareniVyhledekZhorsenyUhrada":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30001", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30001", 27);
                     break;
 
                 // This has the same code, 30001, as the case above. Keep the two cases in step if
                 // that code changes.
                 case "HospodareniVysledekZhorsenyUhrada":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30001", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30001", 27);
                     break;
 
                 case "SankceUhrada":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30002", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30002", 27);
                     break;
 
                 case "FondReprodukceMajetkuDoplneni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30003", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30003", 27);
                     break;
 
                 case "NesouladCasovyVynosyNakladyPreklenuti":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30004", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30004", 27);
                     break;
 
                 case "ProstredkyZahranicniUcelove":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30005", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30005", 27);
                     break;
 
                 case "DaryPenezniUcelove":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30006", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30006", 27);
                     break;
 
                 case "Ostatni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30007", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30007", 27);
                     break;
 
                 // Columns outside this list are reported as unrecognised and produce no output.
@@ -426,13 +426,13 @@ namespace Dalberio.XmlParser
             {
                 //F_ELMELIN_904_D - Stav
                 case "FondStavPocatecni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "10000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "10000", 27);
                     break;
 
                 case "FondStavKonecny":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "40000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "40000", 27);
                     break;
 
                 // Any other column leaves the line untouched and marks it as not recognised.
@@ -455,41 +455,41 @@ namespace Dalberio.XmlParser
             {
                 //F_ELMELIN_904_D - Tvorba
                 case "FondTvorbaSoucet":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20000", 27);
                     break;
 
                 case "HospodareniVysledekZlepseny":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20001", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20001", 27);
                     break;
 
                 case "DotaceNespotrebovaneEU":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20002", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20002", 27);
                     break;
 
                 case "DotaceNespotrebovaneSmlouvyMezinarodni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20003", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20003", 27);
                     break;
 
                 // This column maps to 20006 in get904FCTvorba but to 20004 here. The codes are
                 // assigned per section, not per column name.
                 case "PenezniDaryUcelove":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20004", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20004", 27);
                     break;
 
                 case "PenezniDaryNeucelove":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20005", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20005", 27);
                     break;
 
                 // Here "Ostatni" maps to 20006, which is the last item in this section.
                 case "Ostatni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20006", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20006", 27);
                     break;
 
                 // Columns outside this list are reported as unrecognised and produce no output.
@@ -512,35 +512,35 @@ namespace Dalberio.XmlParser
             {
                 //F_ELMELIN_904_D - Cerpani
                 case "FondCerpaniSoucet":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30000", 27);
                     break;
 
                 case "HospodareniVysledekZhorsenyUhrada":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30001", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30001", 27);
                     break;
 
                 case "SankceUhrada":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30002", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30002", 27);
                     break;
 
                 case "FondInvesticniPosileni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30003", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30003", 27);
                     break;
 
                 case "NesouladCasovyVynosyNakladyPreklenuti":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30004", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30004", 27);
                     break;
 
                 // Here "Ostatni" maps to 30005, which differs from the 30007 used for the same
                 // name in the B and C drawings methods.
                 case "Ostatni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30005", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30005", 27);
                     break;
 
                 // Columns outside this list are reported as unrecognised and produce no output.
@@ -565,13 +565,13 @@ namespace Dalberio.XmlParser
             {
                 //F_ELMELIN_904_E - Stav
                 case "FondStavPocatecni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "10000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "10000", 27);
                     break;
 
                 case "FondStavKonecny":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "40000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "40000", 27);
                     break;
 
                 // Any other column leaves the line untouched and marks it as not recognised.
@@ -594,48 +594,48 @@ namespace Dalberio.XmlParser
             {
                 //F_ELMELIN_904_E - Tvorba
                 case "FondTvorbaSoucet":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20000", 27);
                     break;
 
                 case "VysledekHospodarskyZlepseny":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20001", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20001", 27);
                     break;
 
                 case "OdpisDlouhodobyMajetek":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20002", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20002", 27);
                     break;
 
                 case "VynosyProdejDlouhodobyMajetek":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20003", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20003", 27);
                     break;
 
                 case "DaryPenezni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20004", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20004", 27);
                     break;
 
                 case "VynosSbirkyVerejneZhodnoceniDlouhodobehoMajetku":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20005", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20005", 27);
                     break;
 
                 case "VynosProdejNemovitostiZhodnoceniDlouhodobehoMajetku":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20006", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20006", 27);
                     break;
 
                 case "ProstredkyZahranicniUceloveZhodnoceniMajetekDlouhodoby":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20007", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20007", 27);
                     break;
 
                 case "Ostatni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20008", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20008", 27);
                     break;
 
                 // Columns outside this list are reported as unrecognised and produce no output.
@@ -660,28 +660,28 @@ namespace Dalberio.XmlParser
             {
                 //F_ELMELIN_904_E - Cerpani
                 case "FondCerpaniSoucet":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30000", 27);
                     break;
 
                 case "MajetekDlouhodobyPorizeni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30001", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30001", 27);
                     break;
 
                 case "MajetekDlouhodobyOpravaUdrzba":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30002", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30002", 27);
                     break;
 
                 case "MajetekKratkodobyPorizeni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30003", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30003", 27);
                     break;
 
                 case "UveryPrijateUhrada":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30004", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30004", 27);
                     break;
 
                 // Columns outside this list are reported as unrecognised and produce no output.
@@ -705,13 +705,13 @@ namespace Dalberio.XmlParser
             {
                 //F_ELMELIN_904_F - Stav
                 case "FondStavPocatecni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "10000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "10000", 27);
                     break;
 
                 case "FondStavKonecny":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "40000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "40000", 27);
                     break;
 
                 // Any other column leaves the line untouched and marks it as not recognised.
@@ -734,43 +734,43 @@ namespace Dalberio.XmlParser
             {
                 //F_ELMELIN_904_F - Tvorba
                 case "FondTvorbaSoucet":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20000", 27);
                     break;
 
                 case "MajetekDlouhodobyOdpisy":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20001", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20001", 27);
                     break;
 
                 case "DotaceInvesticniRozpocetZrizovatele":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20002", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20002", 27);
                     break;
 
                 case "PrispevkyInvesticniFondyStatni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20003", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20003", 27);
                     break;
 
                 case "VynosMajetekDlouhodobySvereny":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20004", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20004", 27);
                     break;
 
                 case "DarySubjektyJine":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20005", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20005", 27);
                     break;
 
                 case "VynosMajetekOrganizacePrispevkova":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20006", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20006", 27);
                     break;
 
                 case "RezervniFondPrevody":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20007", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20007", 27);
                     break;
 
                 // Columns outside this list are reported as unrecognised and produce no output.

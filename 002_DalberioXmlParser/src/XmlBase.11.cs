@@ -15,24 +15,24 @@ namespace Dalberio.XmlParser
 		    {
 			    // Same column name and row code 30000 as in get904FGCerpani.
 			    case "FondCerpaniSoucet":
-				    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30000", 27);
+				    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30000", 27);
                     break;
 			    case "PotrebaInvesticni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30001", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30001", 27);
 				    break;
 			    case "UhradaUveryInvesticniPujcky":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30002", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30002", 27);
 				    break;
 			    case "OdvodRozpocetZrizovatele":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30003", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30003", 27);
 				    break;
 			    case "ZdrojeUdrzbaOpravaPosileni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30004", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30004", 27);
 				    break;
 			    default:
 				    this.llOkRadek = false;
@@ -50,12 +50,12 @@ namespace Dalberio.XmlParser
 			    // Opening balance maps to row 10000 and closing balance to 40000. Other columns
 			    // are rejected.
 			    case "FondStavPocatecni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "10000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "10000", 27);
 				    break;
 			    case "FondStavKonecny":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "40000", 27);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "40000", 27);
 				    break;
 			    default:
 				    this.llOkRadek = false;
@@ -71,24 +71,24 @@ namespace Dalberio.XmlParser
 		    switch (dc.ColumnName)
 		    {
 			    case "FondTvorbaSoucet":
-				    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20000", 27);
+				    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20000", 27);
 				    break;
 			    case "HospodareniPrebytekLetaMinula":
-				    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20001", 27);
+				    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20001", 27);
 				    break;
 			    case "PrijmyRokBeznyVyuzitiBudouci":
-				    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20002", 27);
+				    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20002", 27);
 				    break;
 			    case "RozpocetPrevodyUcelovePenezniFondy":
-				    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20003", 27);
+				    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20003", 27);
 				    break;
 			    case "Ostatni":
-				    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20004", 27);
+				    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20004", 27);
 				    break;
 			    default:
 				    this.llOkRadek = false;
@@ -105,8 +105,8 @@ namespace Dalberio.XmlParser
 		    switch (dc.ColumnName)
 		    {
 			    case "FondCerpaniSoucet":
-				    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30000", 27);
+				    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30000", 27);
 				    break;
 			    default:
 				    this.llOkRadek = false;
@@ -123,20 +123,20 @@ namespace Dalberio.XmlParser
 		    switch (dc.ColumnName)
 		    {
 		        case "ObdobiBezneBrutto":
-					radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-					radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "01", 32);
+					radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+					radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "01", 32);
 			        break;
 		        case "ObdobiBezneKorekce":
-					radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-					radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "02", 32);
+					radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+					radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "02", 32);
 			        break;
 		        case "ObdobiBezneNetto":
-			        radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-			        radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "03", 32);
+			        radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+			        radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "03", 32);
 			        break;
 		        case "ObdobiMinule":
-					radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-					radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "04", 32);
+					radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+					radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "04", 32);
 			        break;
 			    default:
 				    this.llOkRadek = false;
@@ -156,9 +156,9 @@ namespace Dalberio.XmlParser
                     // to 4 digits at offset 28. For example "AB5C" becomes "0005". Any other
                     // length writes "0000".
                     if (radek.Length == 4) 
-                        radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radek.Substring(2, 1).PadLeft(4, '0'), 28);
+                        radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radek.Substring(2, 1).PadLeft(4, '0'), 28);
                     else
-                        radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "0000", 28);
+                        radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "0000", 28);
                     break;
             }
             return radekF_ELMELIN;
@@ -173,28 +173,28 @@ namespace Dalberio.XmlParser
 			    // Cost and revenue columns of the same kind get the same column code at offset 30:
 			    // 00 overall, 01 for item 64 asset sales, 02 for other.
 			    case "NakladyPreceneniHodnotaRealna":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "00", 30);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "00", 30);
 				    break;
 			    case "VynosyPreceneniHodnotaRealna":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "00", 30);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "00", 30);
 				    break;
 			    case "NakladyPreceneniHodnotaRealnaMajetekProdej64":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "01", 30);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "01", 30);
 				    break;
 			    case "VynosyPreceneniHodnotaRealnaMajetekProdej64":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "01", 30);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "01", 30);
 				    break;
 			    case "NakladyPreceneniHodnotaRealnaOstatni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "02", 30);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "02", 30);
 				    break;
 			    case "VynosyPreceneniHodnotaRealnaOstatni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "02", 30);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "02", 30);
 				    break;
 			    default:
 				    this.llOkRadek = false;
@@ -211,33 +211,33 @@ namespace Dalberio.XmlParser
             switch (dc.ColumnName)
             {
                 case "VeritelNazev":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "01", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "01", 26);
                     // Names are trimmed and written at offset 99. Numeric rows put their amount at
                     // offset 44 instead.
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "  ", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "  ", 96);
                     break;
                 case "DluznikNazev":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "02", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "  ", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "02", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "  ", 96);
                     break;
                 // Row "03" carries the amounts. Each amount is told apart by its column code at
                 // offset 96: 06, 08 or 09.
                 case "PohledavkaZajistenaHodnotaNominalni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "03", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "06", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "03", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "06", 96);
                     break;
                 case "PlneniHodnota":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "03", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "08", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "03", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "08", 96);
                     break;
                 case "PlneniHodnotaCelkem":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "03", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "09", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "03", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "09", 96);
                     break;
                 default:
                     this.llOkRadek = false;
@@ -253,21 +253,21 @@ namespace Dalberio.XmlParser
             switch (dc.ColumnName)
             {
                 case "VeritelIC":
-					radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 28);
+					radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 28);
                     break;
                 case "DluznikIC":
-					radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 72);
+					radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 72);
                     break;
                 case "NastrojDluhovy":
-					radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 43);
+					radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 43);
                     break;
                 // Dates are converted with UpravaRetezce.XMLDateToFDate before being written at
                 // offsets 80 (guarantee) and 88 (performance).
                 case "GaranceDatum":
-					radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.XMLDateToFDate(radek.Trim()), 80);
+					radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.XMLDateToFDate(radek.Trim()), 80);
                     break;
                 case "PlneniDatum":
-					radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.XMLDateToFDate(radek.Trim()),88);
+					radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.XMLDateToFDate(radek.Trim()),88);
                     break;
             }
             return radekF_ELMELIN;
@@ -284,12 +284,12 @@ namespace Dalberio.XmlParser
                 // there by get904DefaRadekL before the row code at offset 26 and the value are
                 // written.
                 case "DodavatelNazev":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "10", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "10", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 99);
                     // Text rows put two spaces in the column slot at offset 96, so no column code
                     // is emitted for names.
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "  ", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "  ", 96);
                     break;
                 // This step must come before the blanking at offset 99. It copies the 4-character
                 // values at 99 and 103 (written by get904DefaRadekL) into offsets 88 and 92, then
@@ -297,134 +297,134 @@ namespace Dalberio.XmlParser
                 case "VerejnaZakazkaNazev":
                     // Substring(99, 4) and Substring(103, 4) need a record at least 107 characters
                     // long.
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radekF_ELMELIN.Substring(99, 4), 88);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radekF_ELMELIN.Substring(103, 4), 92);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "  ", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radekF_ELMELIN.Substring(99, 4), 88);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radekF_ELMELIN.Substring(103, 4), 92);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "  ", 96);
                     break;
                 // All numeric items share row code "30" at offset 26. They differ only by the
                 // column code at offset 96, from 08 to 29 (14 and 15 are never used).
                 case "MajetekPorizovanyOceneniSmlouva":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "08", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "08", 96);
                     break;
                 case "VydajePorizeniRokMinus4":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "09", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "09", 96);
                     break;
                 case "VydajePorizeniRokMinus3":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "10", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "10", 96);
                     break;
                 case "VydajePorizeniRokMinus2":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "11", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "11", 96);
                     break;
                 case "VydajePorizeniRokMinus1":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "12", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "12", 96);
                     break;
                 case "VydajePorizeniCelkem":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "13", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "13", 96);
                     break;
                 case "PlatbaDostupnostRokMinus4":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "16", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "16", 96);
                     break;
                 case "PlatbaDostupnostPorizeniMajetkuRokMinus4":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "17", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "17", 96);
                     break;
                 case "PlatbaDostupnostRokMinus3":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "18", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "18", 96);
                     break;
                 case "PlatbaDostupnostPorizeniMajetkuRokMinus3":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "19", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "19", 96);
                     break;
                 case "PlatbaDostupnostRokMinus2":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "20", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "20", 96);
                     break;
                 case "PlatbaDostupnostPorizeniMajetkuRokMinus2":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "21", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "21", 96);
                     break;
                 case "PlatbaDostupnostRokMinus1":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "22", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "22", 96);
                     break;
                 case "PlatbaDostupnostPorizeniMajetkuRokMinus1":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "23", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "23", 96);
                     break;
                 case "PlatbaDostupnostPorizeniMajetkuCelkem":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "24", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "24", 96);
                     break;
                 case "PlatbyDalsiRokMinus4":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "25", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "25", 96);
                     break;
                 case "PlatbyDalsiRokMinus3":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "26", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "26", 96);
                     break;
                 case "PlatbyDalsiRokMinus2":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "27", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "27", 96);
                     break;
                 case "PlatbyDalsiRokMinus1":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "28", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "28", 96);
                     break;
                 case "PlatbyDalsiCelkem":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "29", 96);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "".PadRight(8, ' '), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "30", 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "29", 96);
                     break;
                 default:
                     this.llOkRadek = false;
@@ -443,49 +443,49 @@ namespace Dalberio.XmlParser
                 case "CastL_Id":
                     // Substring(28, 15) needs a record at least 43 characters long.
                     if (string.IsNullOrEmpty(radekF_ELMELIN.Substring(28, 15).Trim()))
-                        radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "M" + radek.Trim().PadRight(15, ' '), 28);
+                        radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "M" + radek.Trim().PadRight(15, ' '), 28);
                     break;
                 // The four registry numbers share offset 28. A non-blank value overwrites any
                 // earlier one, so the last non-blank field processed wins.
                 case "VerejnaZakazkaCisloEvidencniVestnik":
                     if (!string.IsNullOrEmpty(radek.Trim()))
-                        radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radek.Trim().PadRight(15, ' '), 28);
+                        radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radek.Trim().PadRight(15, ' '), 28);
                     break;
                 case "VerejnaZakazkaCisloEvidencniProfil":
                     if (!string.IsNullOrEmpty(radek.Trim()))
-                        radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radek.Trim().PadRight(15, ' '), 28);
+                        radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radek.Trim().PadRight(15, ' '), 28);
                     break;
                 case "VerejnaZakazkaCisloEvidencniEtrziste":
                     if (!string.IsNullOrEmpty(radek.Trim()))
-                        radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radek.Trim().PadRight(15, ' '), 28);
+                        radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radek.Trim().PadRight(15, ' '), 28);
                     break;
                 case "VerejnaZakazkaCisloEvidencniNEN":
                     if (!string.IsNullOrEmpty(radek.Trim()))
-                        radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radek.Trim().PadRight(15, ' '), 28);
+                        radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radek.Trim().PadRight(15, ' '), 28);
                     break;
                 case "DodavatelIC":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 72);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 72);
                     break;
                 case "ProjektDruh":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 43);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 43);
                     break;
                 case "SmlouvaDatum":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.XMLDateToFDate(radek.Trim()), 80);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.XMLDateToFDate(radek.Trim()), 80);
                     break;
                 case "RokZahajeni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 88);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 88);
                     break;
                 case "RokUkonceni":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 92);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 92);
                     break;
                 // The availability-payment start and end years go to offsets 99 and 103. For the
                 // VerejnaZakazkaNazev line, get904RadekL reads these same slots before blanking
                 // them.
                 case "PlatbaDostupnostPocatek":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 99);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 99);
                     break;
                 case "PlatbaDostupnostKonec":
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 103);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, radek.Trim(), 103);
                     break;
             }
             return radekF_ELMELIN;
@@ -502,12 +502,12 @@ namespace Dalberio.XmlParser
                 // do not overlap if buildLineF_Elmelin writes only the given length, so the order
                 // does not matter.
                 case "ObdobiBezne":
-					radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "01", 32);
-					radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+					radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "01", 32);
+					radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
                     break;
                 case "ObdobiMinule":
-					radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "02", 32);
-					radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+					radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "02", 32);
+					radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
                     break;
                 default:
                     this.llOkRadek = false;
@@ -561,13 +561,13 @@ namespace Dalberio.XmlParser
                     catch
                     {
                         lcKodPol = "--------";
-						radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, s.Trim().PadRight(59, ' ').Substring(0, 59), 36);
-                        radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "00000", 8);
+						radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, s.Trim().PadRight(59, ' ').Substring(0, 59), 36);
+                        radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "00000", 8);
                     }
                     
                     // The result is right-padded with '0' to at least six characters. For example
                     // "1.2." gives "12", which becomes "120000".
-                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, lcKodPol.PadRight(6, '0'), 26);
+                    radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, lcKodPol.PadRight(6, '0'), 26);
                     break;
             }
             return radekF_ELMELIN;
@@ -584,35 +584,35 @@ namespace Dalberio.XmlParser
                 case "MzdovyNaklad":
                     if (lcObdobi == "B")
                     {
-						radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "01", 32);
+						radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "01", 32);
                     }
                     else
                     {
-						radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "02", 32);
+						radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "02", 32);
                     }
-					radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+					radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
                     break;
                 case "MzdovyNakladPodilPracovnikVPomeru":
                     if (lcObdobi == "B")
                     {
-						radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "03", 32);
+						radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "03", 32);
                     }
                     else
                     {
-						radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "04", 32);
+						radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "04", 32);
                     }
-					radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+					radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
                     break;
                 case "MzdovyNakladPodilPracovnikMimoPomer":
                     if (lcObdobi == "B")
                     {
-						radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "05", 32);
+						radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "05", 32);
                     }
                     else
                     {
-						radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "06", 32);
+						radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "06", 32);
                     }
-					radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
+					radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, this.noPoint, "Md"), 44);
                     break;
                 default:
                     this.llOkRadek = false;
