@@ -48,13 +48,13 @@ namespace Dalberio.MF.Core
         /// <param name="zipPassword">Password of the zip</param>
         /// <param name="xml">XML file to encrypt</param>
         /// <param name="xm6">Output .xm6 file (Base64 text)</param>
-        /// <param name="tempDir">Folder where the key is unpacked (deleted again at the end)</param>
+        /// <param name="tempDir">The host's folder for the unpacked key; the key is read in memory, so nothing is written there</param>
         /// <returns>False on an error; the .xm6 file is then not there, as the callers test.</returns>
         public bool XMLToXM6(string keyFile, string zipPassword, string xml, string xm6, string tempDir)
         {
             try
             {
-                Zasifruj(NactiKlic(keyFile, zipPassword, tempDir), xml, xm6);
+                Zasifruj(NactiKlic(keyFile, zipPassword), xml, xm6);
                 return true;
             }
             catch (Exception)
@@ -97,32 +97,19 @@ namespace Dalberio.MF.Core
         }
 
         /// <summary>
-        /// Unpacks the key file from the zip into tempDir, reads it and deletes it.
+        /// Reads the key file out of the zip.
         /// </summary>
-        private static byte[] NactiKlic(string keyFile, string zipPassword, string tempDir)
+        private static byte[] NactiKlic(string keyFile, string zipPassword)
         {
-            string dir = string.IsNullOrEmpty(tempDir) ? Path.GetTempPath() : tempDir.TrimEnd('\\', '/');
-            if (dir.Length == 0) dir = tempDir;
-            if (!Directory.Exists(dir)) Directory.CreateDirectory(dir);
-
             using (ZipFile zf = new ZipFile(keyFile))
             {
                 zf.Password = zipPassword;
                 ZipEntry entry = PrvniSoubor(zf);
                 if (entry == null) throw new InvalidDataException("Zip " + keyFile + " neobsahuje soubor s klíčem.");
 
-                string cil = Path.Combine(dir, Path.GetFileName(entry.Name.Replace('\\', '/')));
-                try
-                {
-                    File.WriteAllBytes(cil, CtiPolozku(zf, entry));
-                    byte[] key = File.ReadAllBytes(cil);
-                    if (key.Length != 32) throw new InvalidDataException("Klíč " + entry.Name + " nemá 32 bajtů (AES-256), má " + key.Length + ".");
-                    return key;
-                }
-                finally
-                {
-                    if (File.Exists(cil)) File.Delete(cil);
-                }
+                byte[] key = CtiPolozku(zf, entry);
+                if (key.Length != 32) throw new InvalidDataException("Klíč " + entry.Name + " nemá 32 bajtů (AES-256), má " + key.Length + ".");
+                return key;
             }
         }
 

@@ -190,7 +190,7 @@ namespace Dalberio.MF.Vykazy
                 {
                     DatumSestaveni = new DatumSestaveniType { Value = loDataHlavicka.DatumSestaveni.DateFToDateXml() },
                     DatumVykaz = new DatumVykazType { Value = loDataHlavicka.DatumVykaz.DateFToDateXml() },
-                    FinancniCastkaRad = SpolecneMetody.NaplnHlavicku(loDataHlavicka).FinancniCastkaRad,
+                    FinancniCastkaRad = SpolecneMetody.FinancniCastkaRad(loDataHlavicka.Rad),
                     SubjektICO = new SubjektICOType { Value = loDataHlavicka.ICO }
                 };
                 //Nastaví měnu

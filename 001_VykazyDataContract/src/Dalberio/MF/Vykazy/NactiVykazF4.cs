@@ -95,9 +95,11 @@ namespace Dalberio.MF.Vykazy
             List<SeznamXML> lsVysledek = new List<SeznamXML>();
             string lcXml = lcZprava.TrimStart('\uFEFF', ' ', '\r', '\n', '\t');
             string lcKod = string.Empty;
+            XmlDocument loZprava = null;
             try
             {
-                lcKod = Prvek(NactiXml(lcXml), "RecordType");
+                loZprava = NactiXml(lcXml);
+                lcKod = Prvek(loZprava, "RecordType");
             }
             catch (XmlException)
             {
@@ -138,7 +140,8 @@ namespace Dalberio.MF.Vykazy
                 };
                 try
                 {
-                    XmlDocument loDoc = NactiXml(lsCasti[i].TrimStart('\uFEFF', ' ', '\r', '\n', '\t'));
+                    // An unsplit message is the one read above.
+                    XmlDocument loDoc = liPocetCasti == 0 && loZprava != null ? loZprava : NactiXml(lsCasti[i].TrimStart('\uFEFF', ' ', '\r', '\n', '\t'));
                     loSoubor.GuidZpravy = Prvek(loDoc, "TransactionId");
                     if (liPocetCasti > 0)
                     {

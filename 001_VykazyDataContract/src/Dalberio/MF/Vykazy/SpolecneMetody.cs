@@ -41,16 +41,23 @@ namespace Dalberio.MF.Vykazy
         }
 
         /// <summary>
-        /// Dates DDMMYYYY, the order letter J/T/M becomes 1/1000/1000000; currency and chapter only
-        /// when given.
+        /// The order letter J/T/M of the HLAV line as 1/1000/1000000.
+        /// </summary>
+        public static FinancniCastkaRadType FinancniCastkaRad(string lcRad)
+        {
+            lcRad = (lcRad ?? string.Empty).Trim();
+            return new FinancniCastkaRadType { Value = lcRad == "T" ? "1000" : lcRad == "M" ? "1000000" : "1" };
+        }
+
+        /// <summary>
+        /// Dates DDMMYYYY, the order letter (FinancniCastkaRad); currency and chapter only when given.
         /// </summary>
         private static void NaplnSpolecne(VykazHlavickaType loHlavicka, IHlVykaz loDataHlavicka)
         {
             loHlavicka.DatumSestaveni = new DatumSestaveniType { Value = loDataHlavicka.DatumSestaveni.DateFToDateXml() };
             loHlavicka.DatumVykaz = new DatumVykazType { Value = loDataHlavicka.DatumVykaz.DateFToDateXml() };
             loHlavicka.SubjektICO = new SubjektICOType { Value = loDataHlavicka.ICO.Trim() };
-            string lcRad = (loDataHlavicka.Rad ?? string.Empty).Trim();
-            loHlavicka.FinancniCastkaRad = new FinancniCastkaRadType { Value = lcRad == "T" ? "1000" : lcRad == "M" ? "1000000" : "1" };
+            loHlavicka.FinancniCastkaRad = FinancniCastkaRad(loDataHlavicka.Rad);
             if (!string.IsNullOrEmpty((loDataHlavicka.Mena ?? string.Empty).Trim()))
                 loHlavicka.FinancniCastkaMena = new MenaKodVycetType { Value = loDataHlavicka.Mena.Trim() };
             if (!string.IsNullOrEmpty((loDataHlavicka.Kapitola ?? string.Empty).Trim()))

@@ -93,7 +93,7 @@ namespace Dalberio.MF.Core.Net
                 sw.Stop();
                 lock (this.zamek)
                 {
-                    this.res = string.IsNullOrEmpty(st.Error) && string.IsNullOrEmpty(st.Status) ? string.Empty : (string.IsNullOrEmpty(st.Error) ? st.Status : st.Error);
+                    this.res = string.IsNullOrEmpty(st.Error) ? st.Status : st.Error;
                     this.statusMS = sw.ElapsedMilliseconds;
                 }
             });

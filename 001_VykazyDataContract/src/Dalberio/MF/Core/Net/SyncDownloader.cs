@@ -11,8 +11,7 @@ namespace Dalberio.MF.Core.Net
     /// Synchronous SOAP 1.1 call of the IISSP web service (HTTP POST, Basic authentication).
     /// FileSOAPStringSend is either the content of an .xm6 file (Base64 text), sent as the
     /// base64Binary element Obsah of the operation PodaniXm6 together with the file name, or a
-    /// prepared XML: a whole SOAP envelope is sent as it is, any other element becomes the
-    /// content of the SOAP Body.
+    /// whole SOAP envelope (SoapObalka), sent as it is.
     /// </summary>
     public class SyncDownloader
     {
@@ -145,11 +144,7 @@ namespace Dalberio.MF.Core.Net
         private string SoapPozadavek()
         {
             string obsah = (this.FileSOAPStringSend ?? string.Empty).Trim();
-            if (obsah.StartsWith("<"))
-            {
-                XElement root = XElement.Parse(obsah);
-                return root.Name == XName.Get("Envelope", SoapNs) ? obsah : SoapObalka(obsah);
-            }
+            if (obsah.StartsWith("<")) return obsah;
 
             XNamespace ns = ServiceNs;
             string nazev = Path.GetFileName((this.FilePathName ?? string.Empty).Replace('\\', '/'));
