@@ -66,6 +66,8 @@ namespace Dalberio.MF.Vykazy
                     {
                         Value = datValue
                     };
+                else
+                    loVykazRadek.SplatnostPredpokladanaDatum = null;
 
                 // Trim() throws on a null Cinnost; a blank value leaves the element out.
                 if (!string.IsNullOrEmpty(lsDataFVeta.Cinnost.Trim()))
