@@ -60,14 +60,16 @@ namespace Dalberio.MF.Vykazy
                     }
                 };
 
-                // The date is converted a second time here; when the result is valid it replaces
-                // the value set above with an equal one.
+                // The date is converted a second time here; a valid one replaces the value set
+                // above with an equal one, and one that does not convert leaves the element out.
                 DateTime datValue = FormatFunctions.DateFToDateXml(lsDataFVeta.SplDatum.Trim());
                 if (!datValue.Equals(DateTime.MinValue))
                     loVykazRadek.SplatnostPredpokladanaDatum = new DatumXMLOmezenyRozsahType
                     {
                         Value = datValue
                     };
+                else
+                    loVykazRadek.SplatnostPredpokladanaDatum = null;
 
                 // Trim() throws on a null Cinnost or Titul; a blank value leaves the element out.
                 if (!string.IsNullOrEmpty(lsDataFVeta.Cinnost.Trim()))
