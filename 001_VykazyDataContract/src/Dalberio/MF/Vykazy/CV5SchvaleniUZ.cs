@@ -251,9 +251,9 @@ namespace Dalberio.MF.Vykazy
                 {
                     if (rec.Poradi.Trim() == "")
                     {
-                        // A blank Poradi on the first line of a path becomes "0000", so the
+                        // A blank Poradi on the first line of a path becomes "00000", so the
                         // running index starts at zero.
-                        rec.Poradi = lnIndex.ToString().PadLeft(3, '0') + lnIndex.ToString().PadLeft(1, '0');
+                        rec.Poradi = lnIndex.ToString().PadLeft(4, '0') + lnIndex.ToString().PadLeft(1, '0');
                     }
                     // Poradi must parse as a 16-bit integer here or Convert throws; later lines of
                     // the same path are expected to carry the next number.
@@ -294,7 +294,7 @@ namespace Dalberio.MF.Vykazy
                 {
                     // While a path is still being accumulated, no error is raised as long as
                     // Poradi follows the running index. A path that never matches an existing file
-                    // throws only when Poradi breaks the sequence.
+                    // throws when Poradi breaks the sequence or after the last line.
                     if (lnIndex.ToString().PadLeft(5, '0') != rec.Poradi)
                     {
                         if (!string.IsNullOrEmpty(lcFile.Trim()))
@@ -303,6 +303,10 @@ namespace Dalberio.MF.Vykazy
                         }
                     }
                 }
+            }
+            if (!string.IsNullOrEmpty(lcFile.Trim()))
+            {
+                throw new Exception("Soubor UZ, nebo cesta neexistuje: " + lcFile);
             }
             return lbNaplň;
         }
