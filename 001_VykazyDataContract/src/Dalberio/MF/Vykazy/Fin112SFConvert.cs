@@ -287,26 +287,27 @@ namespace Dalberio.MF.Vykazy
             VykazFin112SFUctyBankovniStavyAObratyVykazRadek loUctyBUStavyRadek;
             foreach (var lcKey in lnKeys)
             {
+                List<VetaF> lsDataKeys = lsData.Where(rr => rr.IdUk == lcKey).OrderBy(rr => rr.Kv2).ToList();
                 // StavKonecObdobi defaults to 0. StavPocatecni and ZmenaStavu stay unset unless a
                 // record with flag "1" or "3" is present.
                 loUctyBUStavyRadek = new VykazFin112SFUctyBankovniStavyAObratyVykazRadek()
                 {
                     RadekCislo = new radekCisloCastIVType
                     {
-                        Value = lsData[0].IdUk.Substring(0, 4).ToString()
+                        Value = lsDataKeys[0].IdUk.Substring(0, 4).ToString()
                     },
                     StavKonecObdobi = new FinancniCastkaType
                     {
                         Value = 0
                     }
                 };
-                if (!String.IsNullOrEmpty(lsData[0].UkazatelNazev.Trim()))
+                if (!String.IsNullOrEmpty(lsDataKeys[0].UkazatelNazev.Trim()))
                 {
-                    loUctyBUStavyRadek.UcetNazev = new nazevType1 { Value = ConvertCodePage.StringToUTF8(lsData[0].UkazatelNazev.Trim()) };
+                    loUctyBUStavyRadek.UcetNazev = new nazevType1 { Value = ConvertCodePage.StringToUTF8(lsDataKeys[0].UkazatelNazev.Trim()) };
                 }
-                // Every record of the section is applied to this row, and a later record with the
+                // Every record of the key is applied to this row, and a later record with the
                 // same flag overwrites an earlier one.
-                foreach (VetaF lrVeta in lsData)
+                foreach (VetaF lrVeta in lsDataKeys)
                 {
                     string lcCastka = lrVeta.Kv2.Substring(3, 1);
                     decimal lnCastka = 1.2M;
