@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Dalberio.MF.Vykazy
 {
@@ -111,8 +112,8 @@ namespace Dalberio.MF.Vykazy
         }
 
         /// <summary>
-        /// Dots become commas, so input is read with a comma decimal separator; under a dot-decimal
-        /// culture "1.5" would fail. Null or bad text returns 0.
+        /// Dots become commas, so input is read with a comma decimal separator under any
+        /// culture. Null or bad text returns 0.
         /// </summary>
         public static decimal StrToDecimal(string lcCislo)
         {
@@ -120,7 +121,9 @@ namespace Dalberio.MF.Vykazy
             retValue = 0;
             try
             {
-                retValue = Convert.ToDecimal(lcCislo.Replace(".", ","));
+                NumberFormatInfo nfi = (NumberFormatInfo)CultureInfo.CurrentCulture.NumberFormat.Clone();
+                nfi.NumberDecimalSeparator = ",";
+                retValue = Convert.ToDecimal(lcCislo.Replace(".", ","), nfi);
             }
             catch
             {
