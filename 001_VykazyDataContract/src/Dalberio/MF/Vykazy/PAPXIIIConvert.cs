@@ -43,9 +43,9 @@ namespace Dalberio.MF.Vykazy
                 List<VetaF> lsPolozky = (from rr in lsData
                                          where rr.IdUk + rr.PapPartAP + rr.PapPartTR + rr.Sloupec == lcKey
                                          select rr).ToList();
-                // Only the first record of each group gives the amount; duplicates are not summed.
+                // The amount is the sum over all records of the group.
                 decimal loCastka = 0.0M;
-                loCastka = lsPolozky[0].Md - lsPolozky[0].Dal;
+                loCastka = lsPolozky.Sum(rr => rr.Md - rr.Dal);
                 loCastka = FormatFunctions.dec(loCastka, 2);
 
                 VykazyDataContract.VykazPAPDetailP13Radek loRadek = new VykazyDataContract.VykazPAPDetailP13Radek
