@@ -59,7 +59,7 @@ namespace Dalberio.MF.Vykazy
 
 
                 // Rows are sorted by Poradi so the explanation pieces are joined in a fixed order.
-                List<VetaF> lsData = lsDataCast.Where(rr => (rr.IdUk + rr.PorRad) == lcRadekCislo)
+                List<VetaF> lsData = lsDataCast.Where(rr => rr.Kv2 == "0010" && (rr.IdUk + rr.PorRad) == lcRadekCislo)
                     .OrderBy(rr => rr.Poradi).ToList<VetaF>();
 
 
