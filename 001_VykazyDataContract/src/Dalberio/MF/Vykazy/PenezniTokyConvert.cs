@@ -58,7 +58,7 @@ namespace Dalberio.MF.Vykazy
                 // The key must be rebuilt exactly as in the grouping above, or the row gets no
                 // amounts. Rows are ordered by IdUk so the column assignment below is
                 // deterministic.
-                cDataKeyR = lsNacData.Where(rr => (rr.Kv2.Substring(0, 2).ToUpper() + rr.IdUk.Substring(2, 2)) == cKey.Trim()).OrderBy(rr => rr.IdUk).ToList();
+                cDataKeyR = lsNacData.Where(rr => rr.IdUk.Substring(0, 2).ToUpper() == "VK" && (rr.Kv2.Substring(0, 2).ToUpper() + rr.IdUk.Substring(2, 2)) == cKey.Trim()).OrderBy(rr => rr.IdUk).ToList();
                 oRowVK = new KapitalVlastniRadekType()
                 {
                     PolozkaCislo = new PolozkaVykazUcetniType() { Value = ConvertCisF_KV_To_CSUIS(cKey) },
