@@ -800,6 +800,7 @@ namespace Dalberio.MF.Vykazy
                                 }
                                 else if (ReVerejnaZakazkaCisloEvidencniVestnik.IsMatch(lcHodnota))
                                 {
+                                    lsPolozka.VerejnaZakazkaCisloEvidencniVestnik = new VykazyDataContract.VerejnaZakazkaCisloEvidencniVestnikType() { Value = lcHodnota };
                                 }
                                 else if (ReVerejnaZakazkaCisloEvidencniVestnik2.IsMatch(lcHodnota))
                                 {
