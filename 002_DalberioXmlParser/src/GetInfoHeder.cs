@@ -253,10 +253,10 @@ namespace Dalberio.XmlParser
                 case ("FONDPRIVATIZACE"):
                     lcResult = "006";
                     break;
-                case ("Výkaz nákladů a výnosů za DKCS"):
+                case ("VÝKAZ NÁKLADŮ A VÝNOSŮ ZA DKCS"):
                     lcResult = "007";
                     break;
-                case ("Výkaz peněžních toků za DKCS"):
+                case ("VÝKAZ PENĚŽNÍCH TOKŮ ZA DKCS"):
                     lcResult = "008";
                     break;
                 case ("UCETNIVYKAZPRILOHA"):
@@ -339,22 +339,22 @@ namespace Dalberio.XmlParser
                 case ("VYKAZFINSPO"):
                     lcResult = "055";
                     break;
-                case ("VykazFinSPORIS"):
+                case ("VYKAZFINSPORIS"):
                     lcResult = "057";
                     break;
-                case ("Příloha ke komentáři k finančnímu výkazu pro hodnocení PR"):
+                case ("PŘÍLOHA KE KOMENTÁŘI K FINANČNÍMU VÝKAZU PRO HODNOCENÍ PR"):
                     lcResult = "056";
                     break;
                 case ("VYKAZZAM104"):
                     lcResult = "061";
                     break;
-                case ("Stavová zpráva o výsledcích zpracování"):
+                case ("STAVOVÁ ZPRÁVA O VÝSLEDCÍCH ZPRACOVÁNÍ"):
                     lcResult = "101";
                     break;
-                case ("Požadavek na zaslání účetních záznamů"):
+                case ("POŽADAVEK NA ZASLÁNÍ ÚČETNÍCH ZÁZNAMŮ"):
                     lcResult = "102";
                     break;
-                case ("Urgence"):
+                case ("URGENCE"):
                     lcResult = "103";
                     break;
                 // SCHVALOVANIUZ shares 005 with PREHLEDPOMOCNYKONSOLIDACNI, so a result of 005
@@ -365,22 +365,22 @@ namespace Dalberio.XmlParser
                 case ("ZADANKAPKZ"):
                     lcResult = "108";
                     break;
-                case ("VykazPKPCast1"):
+                case ("VYKAZPKPCAST1"):
                     lcResult = "070";
                     break;
-                case ("VykazPKPCast2"):
+                case ("VYKAZPKPCAST2"):
                     lcResult = "071";
                     break;
-                case ("VykazPKPCast3"):
+                case ("VYKAZPKPCAST3"):
                     lcResult = "072";
                     break;
-                case ("VykazPKPCast4"):
+                case ("VYKAZPKPCAST4"):
                     lcResult = "073";
                     break;
-                case ("VykazPKPCast5"):
+                case ("VYKAZPKPCAST5"):
                     lcResult = "074";
                     break;
-                case ("VykazPKPCast6"):
+                case ("VYKAZPKPCAST6"):
                     lcResult = "075";
                     break;
                 case ("VYKAZPKZ"):
