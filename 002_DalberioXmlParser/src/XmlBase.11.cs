@@ -443,7 +443,7 @@ namespace Dalberio.XmlParser
                 case "CastL_Id":
                     // Substring(28, 15) needs a record at least 43 characters long.
                     if (string.IsNullOrEmpty(radekF_ELMELIN.Substring(28, 15).Trim()))
-                        radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "M" + radek.Trim().PadRight(15, ' '), 28);
+                        radekF_ELMELIN = this.buildLineF_Elmelin(radekF_ELMELIN, "M" + radek.Trim().PadRight(14, ' '), 28);
                     break;
                 // The four registry numbers share offset 28. A non-blank value overwrites any
                 // earlier one, so the last non-blank field processed wins.
