@@ -163,9 +163,9 @@ namespace Dalberio.XmlParser
                                if (drPoTRAll.Table.Columns["PartnerZeme"] != null)
                                {
                                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, drPoTRAll["PartnerZeme"].ToString().Trim().PadRight(8, ' '), 80);
-                                   // The name written at 98 is taken from the PartnerAktivaPasiva
-                                   // row drPoAll, not from the transaction row.
-                                   if (drPoAll.Table.Columns["PartnerNazev"] != null) radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, drPoAll["PartnerNazev"].ToString().Trim(), 98);
+                                   // The name written at 98 is taken from the transaction
+                                   // row drPoTRAll.
+                                   if (drPoTRAll.Table.Columns["PartnerNazev"] != null) radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, drPoTRAll["PartnerNazev"].ToString().Trim(), 98);
                                }
                            }
                            else
@@ -175,7 +175,7 @@ namespace Dalberio.XmlParser
                                    if (drPoTRAll.Table.Columns["PartnerZeme"] != null)
                                    {
                                        radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, drPoTRAll["PartnerZeme"].ToString().Trim().PadRight(8, ' '), 80);
-                                       if (drPoAll.Table.Columns["PartnerNazev"] != null) radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, drPoAll["PartnerNazev"].ToString().Trim(), 98);
+                                       if (drPoTRAll.Table.Columns["PartnerNazev"] != null) radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, drPoTRAll["PartnerNazev"].ToString().Trim(), 98);
                                    }
                                }
                                else
