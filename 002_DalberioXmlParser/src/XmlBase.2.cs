@@ -49,9 +49,13 @@ namespace Dalberio.XmlParser {
             while (UpravaRetezce.nPresahMD != 0 || UpravaRetezce.nPresahDal != 0) {
                 if (UpravaRetezce.nPresahMD != 0) {
                     radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(UpravaRetezce.nPresahMD.ToString(), false, "Md"), 44);
+                } else {
+                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString("0", false, "Md"), 44);
                 }
                 if (UpravaRetezce.nPresahDal != 0) {
                     radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(UpravaRetezce.nPresahDal.ToString(), false, "Dal"), 58);
+                } else {
+                    radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString("0", false, "Dal"), 58);
                 }
                 sb.AppendLine(radekF_ELMELIN);
             }
