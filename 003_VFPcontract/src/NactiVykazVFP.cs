@@ -299,7 +299,7 @@ namespace VFPcontract
             foreach (SeznamXML item in this.aSeznamSouboru)
             {
                 fnam = new System.IO.FileInfo(item.KompletCesta);
-                fdst = new System.IO.FileInfo(kamUlozit + fnam.Name.Substring(0, fnam.Name.Length - fnam.Extension.Length + 1) + "_decoded.xml");
+                fdst = new System.IO.FileInfo(kamUlozit + fnam.Name.Substring(0, fnam.Name.Length - fnam.Extension.Length + 1) + "xm6");
                 xm6.XMLToXM6(KeyFile, PassZIP, fnam.FullName, fdst.FullName, pathTmp);
 
                 if (fdst.Exists)
