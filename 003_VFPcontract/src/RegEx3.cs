@@ -20,7 +20,7 @@ namespace VFPcontract
         {
             // IsMatch neni vhodny napr pro overeni OVM
             var match = Regex.Match(text, maska);
-            return match.Value == text;
+            return match.Success && match.Value == text;
         }
 
         public bool IsMatch(string text, string maska)
