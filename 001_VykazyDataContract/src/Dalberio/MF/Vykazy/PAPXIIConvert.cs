@@ -45,10 +45,9 @@ namespace Dalberio.MF.Vykazy
                 List<VetaF> lsPolozky = (from rr in lsData
                                          where rr.IdUk + rr.PapPartAP + rr.PapPartTR + rr.Sloupec == lcKey
                                          select rr).ToList();
-                // Only the first record of the group is used. Further records with the same key
-                // are not summed.
+                // The amount is the sum over all records of the group.
                 decimal loCastka = 0.0M;
-                loCastka = lsPolozky[0].Md - lsPolozky[0].Dal;
+                loCastka = lsPolozky.Sum(rr => rr.Md - rr.Dal);
                 loCastka = FormatFunctions.dec(loCastka, 2);
 
                 VykazyDataContract.VykazPAPDetailP12Radek loRadek = new VykazyDataContract.VykazPAPDetailP12Radek()
