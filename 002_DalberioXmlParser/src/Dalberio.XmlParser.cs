@@ -237,7 +237,7 @@ namespace Dalberio.XmlParser
 					// cases below therefore takes precedence over the id.
 					if (string.IsNullOrEmpty(radekF_ELMELIN.Substring(28, 15).Trim()))
 					{
-						radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "M" + radek.Trim().PadRight(15, ' '), 28);
+						radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "M" + radek.Trim().PadRight(14, ' '), 28);
 					}
 					break;
 
