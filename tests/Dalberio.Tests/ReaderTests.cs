@@ -251,6 +251,7 @@ namespace Dalberio.Tests
             Assert.Equal(1, host.PocetSouboru);
             var s = host.SeznamSouboru(1);
             Assert.True(s.Ok);
+            Assert.EndsWith(".xm6", s.FullName);
 
             string xml = Directory.GetFiles(dir, "*.xml").Single(p => p != s.FullName);
             Assert.True(host.XM6ToXML(s.FullName, files.InDir("zpet.xml"), klic, false));

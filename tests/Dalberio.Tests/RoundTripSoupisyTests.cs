@@ -57,16 +57,25 @@ namespace Dalberio.Tests
                 TamAZpet(files, "018", "<ZavazkySoupis xmlns=\"urn:cz:isvs:micr:schemas:SoupisZavazku:v1\">" + RoundTrip.Hlavicka
                     + "<VykazRadek><UcetSynteticky>321</UcetSynteticky><PartnerIC>12345678</PartnerIC><SplatnostDatum>2026-02-15</SplatnostDatum><Castka>2500.00</Castka><ZmenyOceneni>-12.34</ZmenyOceneni><Cinnost>1</Cinnost><VecnyTitul>3</VecnyTitul></VykazRadek>"
                     + "</ZavazkySoupis>");
-                TamAZpet(files, "019", "<PohledavkyPodmineneSoupis xmlns=\"urn:cz:isvs:micr:schemas:SoupisPohledavekPodminenych:v1\">" + RoundTrip.Hlavicka
+                // A row without its expected due date comes back without one.
+                XDocument pohledavky = TamAZpet(files, "019", "<PohledavkyPodmineneSoupis xmlns=\"urn:cz:isvs:micr:schemas:SoupisPohledavekPodminenych:v1\">" + RoundTrip.Hlavicka
                     + "<VykazRadek><UcetPodrozvahovy>951</UcetPodrozvahovy><PartnerIC>12345678</PartnerIC><SplatnostPredpokladanaDatum>2027-01-31</SplatnostPredpokladanaDatum><Castka>750.75</Castka><ZmenyOceneni>10.50</ZmenyOceneni><Cinnost>2</Cinnost><VecnyTitul>4</VecnyTitul></VykazRadek>"
+                    + "<VykazRadek><UcetPodrozvahovy>952</UcetPodrozvahovy><PartnerIC>87654321</PartnerIC><Castka>20.00</Castka><Cinnost>1</Cinnost><VecnyTitul>4</VecnyTitul></VykazRadek>"
                     + "</PohledavkyPodmineneSoupis>");
-                TamAZpet(files, "020", "<ZavazkyPodmineneSoupis xmlns=\"urn:cz:isvs:micr:schemas:SoupisZavazkuPodminenych:v1\">" + RoundTrip.Hlavicka
+                Assert.Equal(new[] { "2027-01-31" }, RoundTrip.Values(pohledavky, "SplatnostPredpokladanaDatum"));
+                XDocument zavazky = TamAZpet(files, "020", "<ZavazkyPodmineneSoupis xmlns=\"urn:cz:isvs:micr:schemas:SoupisZavazkuPodminenych:v1\">" + RoundTrip.Hlavicka
                     + "<VykazRadek><UcetPodrozvahovy>971</UcetPodrozvahovy><PartnerIC>87654321</PartnerIC><SplatnostPredpokladanaDatum>2027-05-31</SplatnostPredpokladanaDatum><Castka>300.30</Castka><Cinnost>1</Cinnost><VecnyTitul>5</VecnyTitul></VykazRadek>"
+                    + "<VykazRadek><UcetPodrozvahovy>972</UcetPodrozvahovy><PartnerIC>12345678</PartnerIC><Castka>40.00</Castka><Cinnost>2</Cinnost><VecnyTitul>5</VecnyTitul></VykazRadek>"
                     + "</ZavazkyPodmineneSoupis>");
+                Assert.Equal(new[] { "2027-05-31" }, RoundTrip.Values(zavazky, "SplatnostPredpokladanaDatum"));
                 TamAZpet(files, "021", "<ProstredkyPenezniSoupis xmlns=\"urn:cz:isvs:micr:schemas:SoupisPeneznichProstredku:v1\">" + RoundTrip.Hlavicka
                     + "<DatumOd>2025-01-01</DatumOd><DatumDo>2025-12-31</DatumDo>"
                     + "<VykazRadek><UcetSynteticky>231</UcetSynteticky><UcetBankovniCislo><UcetCislo>1234567890</UcetCislo><BankaKod>0800</BankaKod></UcetBankovniCislo><VkladTrvani>2026-12-31</VkladTrvani>"
                     + "<ZustatekPocatecni>1000.00</ZustatekPocatecni><ObratMD>500.50</ObratMD><ObratDAL>200.20</ObratDAL><ZustatekKonecny>1300.30</ZustatekKonecny><Mena>EUR</Mena><ZustatekKonecnyCiziMena>52.10</ZustatekKonecnyCiziMena></VykazRadek>"
+                    // An amount past 13 digits goes on a copy of the line, which must not repeat
+                    // the amount beside it.
+                    + "<VykazRadek><UcetSynteticky>231</UcetSynteticky><UcetBankovniCislo><UcetCislo>9876543210</UcetCislo><BankaKod>0100</BankaKod></UcetBankovniCislo>"
+                    + "<ZustatekPocatecni>0.00</ZustatekPocatecni><ObratMD>123456789012.34</ObratMD><ObratDAL>200.20</ObratDAL><ZustatekKonecny>123456788812.14</ZustatekKonecny></VykazRadek>"
                     + "</ProstredkyPenezniSoupis>");
                 TamAZpet(files, "022", "<MajetekDisponibilniSoupis xmlns=\"urn:cz:isvs:micr:schemas:SoupisDisponibilnihoMajetku:v1\">" + RoundTrip.Hlavicka
                     + "<VykazRadek><UcetSynteticky>069</UcetSynteticky><OceneniHodnotaRealna>4000.40</OceneniHodnotaRealna><Mena>USD</Mena><OceneniMenaCizi>180.80</OceneniMenaCizi><LikviditaDatum>2026-09-30</LikviditaDatum><Poznamka>Akcie</Poznamka></VykazRadek>"

@@ -94,6 +94,7 @@ namespace Dalberio.Tests
             var regex = new RegEx3();
             Assert.True(regex.IsLike("00012345", "[0-9]{8}"));
             Assert.False(regex.IsLike("00012345X", "[0-9]{8}"));
+            Assert.False(regex.IsLike("", "[0-9]{8}"));
             Assert.True(regex.IsMatch("00012345X", "[0-9]{8}"));
             Assert.False(regex.IsMatch("ABC", "[0-9]"));
         }
