@@ -1,4 +1,4 @@
-// Plays the Visual FoxPro host: it creates the COM classes of 003_VFPcontract, sets their
+// Plays the Visual FoxPro host: it creates the COM classes of VFPcontract, sets their
 // properties and calls their methods as the FoxPro program does, one command per job.
 // The person data that FoxPro sets come from the environment (VFP_PERSONID, VFP_PERSONNAME,
 // VFP_EMAIL, VFP_PHONE, VFP_PROGRAM), the web service's user and password from VFP_USER and
