@@ -71,7 +71,7 @@ namespace Dalberio.XmlParser
                 {
                     if (reader.NodeType == XmlNodeType.Comment)
                     {
-                        liComment.Add(reader.Value.ToString());
+                        liComment.Add(reader.Value);
                     }
                 }
             }
@@ -3111,7 +3111,7 @@ namespace Dalberio.XmlParser
                                             lcTmpStr = buildLineF_Elmelin(lcTmpStr, "N", 14);
                                             lcTmpStr = buildLineF_Elmelin(lcTmpStr, "0170", 24);
                                             lcTmpStr = buildLineF_Elmelin(lcTmpStr, (Convert.ToUInt16(dataRow["radek_ID"].ToString()) + 1).ToString().PadLeft(3, '0'), 95);
-                                            lcTmpStr = buildLineF_Elmelin(lcTmpStr, dataRow["PolozkaCislo"].ToString().ToString(), 28);
+                                            lcTmpStr = buildLineF_Elmelin(lcTmpStr, dataRow["PolozkaCislo"].ToString(), 28);
                                             lcOutTextF = lcTmpStr;
                                         }
                                         // The explanation is written as text lines. The other

@@ -196,7 +196,7 @@ namespace Dalberio.MF.Vykazy
                     {
                         Value = loBin.ReadBin(lcFile),
                         souborJmeno = loFi.Name.Trim(),
-                        kodMIME = NaplnMimeTyp(loFi.Extension.ToString()),
+                        kodMIME = NaplnMimeTyp(loFi.Extension),
                     };
             }
             else
@@ -273,7 +273,7 @@ namespace Dalberio.MF.Vykazy
                         {
                             Value = loBin.ReadBin(lcFile),
                             souborJmeno = loFi.Name.Trim(),
-                            kodMIME = NaplnMimeTyp(loFi.Extension.ToString()),
+                            kodMIME = NaplnMimeTyp(loFi.Extension),
                         };
                     // The container may already exist from row 60, which sets Identifikace;
                     // creating it again would discard that text.
@@ -362,7 +362,7 @@ namespace Dalberio.MF.Vykazy
                     {
                         Value = loBin.ReadBin(lcFile),
                         souborJmeno = loFi.Name.Trim(),
-                        kodMIME = NaplnMimeTyp(loFi.Extension.ToString()),
+                        kodMIME = NaplnMimeTyp(loFi.Extension),
                     };
                 }
                 catch (Exception ex)

@@ -294,7 +294,7 @@ namespace Dalberio.MF.Vykazy
                 {
                     RadekCislo = new radekCisloCastIVType
                     {
-                        Value = lsDataKeys[0].IdUk.Substring(0, 4).ToString()
+                        Value = lsDataKeys[0].IdUk.Substring(0, 4)
                     },
                     StavKonecObdobi = new FinancniCastkaType
                     {

@@ -31,13 +31,13 @@ namespace Dalberio.MF.Vykazy
                 ZmenyVlastnihoKapitalu = NaplnZmenyVlastnihoKapitalu(loNacData
                         .Where(rr => rr.IdUk.Substring(0, 2).ToUpper() == "VK")
                         .GroupBy(rr => rr.Kv2.Substring(0, 2).ToUpper() + rr.IdUk.Substring(2, 2))
-                        .Select(gg => gg.Key.ToString()).ToList(),
+                        .Select(gg => gg.Key).ToList(),
                         loNacData),
 
                 PenezniToky = NaplnPenezniToky(loNacData
                         .Where(rr => rr.IdUk.Substring(0, 2).ToUpper() != "VK")
                         .GroupBy(rr => rr.Kv2 + rr.IdUk.Substring(0, 4))
-                        .Select(gg => gg.Key.ToString()).ToList(),
+                        .Select(gg => gg.Key).ToList(),
                         loNacData)
             };
             return oBsContractZm;

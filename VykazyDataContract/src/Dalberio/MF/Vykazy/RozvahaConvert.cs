@@ -23,13 +23,13 @@ namespace Dalberio.MF.Vykazy
         Aktiva = NaplnAktiva(
                loNacData.Where(rr => rr.Kv2.Substring(0, 1) == "A" | rr.Kv2.Substring(0, 1) == "B")
                .GroupBy(rr => rr.Kv2 + rr.IdUk.Substring(0, 4))
-               .Select(g => g.Key.ToString()).ToList(),
+               .Select(g => g.Key).ToList(),
                loNacData),
              
         Pasiva = NaplnPasiva(
                loNacData.Where(rr => rr.Kv2.Substring(0, 1) != "A" & rr.Kv2.Substring(0, 1) != "B")
                .GroupBy(rr => rr.Kv2 + rr.IdUk.Substring(0, 4))
-               .Select(g => g.Key.ToString()).ToList(),
+               .Select(g => g.Key).ToList(),
                loNacData)
       };
       return (oXmlRozvaha);

@@ -24,9 +24,9 @@ namespace Dalberio.MF.Vykazy
             loDataVysledovka.VykazHlavicka = SpolecneMetody.NaplnHlavicku(loDataHlavicka);
             // Each distinct Kv2 plus the first four characters of IdUk becomes one key and so one
             // output row, so a key repeated across several records still yields a single row.
-            loDataVysledovka.Naklady = NaplnRadekVykaz(loNacData.Where(rr => rr.Kv2.Substring(0, 1) == "A").GroupBy(rr => rr.Kv2 + rr.IdUk.Substring(0, 4)).Select(gg => gg.Key.ToString()).ToList(), loNacData);
-            loDataVysledovka.Vynosy = NaplnRadekVykaz(loNacData.Where(rr => rr.Kv2.Substring(0, 1) == "B").GroupBy(rr => rr.Kv2 + rr.IdUk.Substring(0, 4)).Select(gg => gg.Key.ToString()).ToList(), loNacData);
-            loDataVysledovka.VysledekHospodareni = NaplnRadekVykaz(loNacData.Where(rr => rr.Kv2.Substring(0, 1) == "C").GroupBy(rr => rr.Kv2 + rr.IdUk.Substring(0, 4)).Select(gg => gg.Key.ToString()).ToList(), loNacData);
+            loDataVysledovka.Naklady = NaplnRadekVykaz(loNacData.Where(rr => rr.Kv2.Substring(0, 1) == "A").GroupBy(rr => rr.Kv2 + rr.IdUk.Substring(0, 4)).Select(gg => gg.Key).ToList(), loNacData);
+            loDataVysledovka.Vynosy = NaplnRadekVykaz(loNacData.Where(rr => rr.Kv2.Substring(0, 1) == "B").GroupBy(rr => rr.Kv2 + rr.IdUk.Substring(0, 4)).Select(gg => gg.Key).ToList(), loNacData);
+            loDataVysledovka.VysledekHospodareni = NaplnRadekVykaz(loNacData.Where(rr => rr.Kv2.Substring(0, 1) == "C").GroupBy(rr => rr.Kv2 + rr.IdUk.Substring(0, 4)).Select(gg => gg.Key).ToList(), loNacData);
             return loDataVysledovka;
         }
 
