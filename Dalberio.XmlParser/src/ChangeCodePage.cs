@@ -23,11 +23,11 @@ namespace Dalberio.XmlParser
         /// </summary>
         public static string UTF8ToString(string pXmlString)
         {
-            Encoding iso = Encoding.GetEncoding(1250);
-            Encoding ascii = Encoding.UTF8;
-            byte[] iso_bytes = ascii.GetBytes(pXmlString);
+            Encoding cp1250 = Encoding.GetEncoding(1250);
+            Encoding utf8 = Encoding.UTF8;
+            byte[] utf8Bytes = utf8.GetBytes(pXmlString);
 
-            return iso.GetString(iso_bytes);
+            return cp1250.GetString(utf8Bytes);
         }
     }
 }

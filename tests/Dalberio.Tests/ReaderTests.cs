@@ -174,7 +174,7 @@ namespace Dalberio.Tests
             Assert.Equal(partneri, partnerIC(new[] { doc }));
             Assert.Equal(partneri.Select(p => int.Parse(p) + ".00"), V(doc, "Sloupec05"));
 
-            using (var pap = new PAPparser { SizeByte = 0.001, RowsCount = 10 })
+            using (var pap = new PAPparser { SizeMB = 0.001, RowsCount = 10 })
             {
                 pap.Parser(f4.LsVykazy.Single());
                 var casti = pap.EnvelopePAPstring.Select(x => XDocument.Parse(x.TrimStart('\uFEFF'))).ToList();

@@ -115,7 +115,7 @@ namespace Dalberio.MF.Vykazy
             {
                 using (PAPparser loPap = new PAPparser())
                 {
-                    loPap.SizeByte = this.PAPSizeMB;
+                    loPap.SizeMB = this.PAPSizeMB;
                     loPap.Parser(lcXml);
                     if (loPap.EnvelopePAPstring != null && loPap.EnvelopePAPstring.Count > 0)
                     {

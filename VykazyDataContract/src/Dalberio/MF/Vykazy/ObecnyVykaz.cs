@@ -101,13 +101,13 @@ namespace Dalberio.MF.Vykazy
     /// </summary>
     public SeznamXML GenerateXml(string xmlFile)
     {
-      CreateISSPMess group = new CreateISSPMess();
-      var rajXml = group.ISSPMessToXML(soap, false);
+      CreateISSPMess loCreateISSP = new CreateISSPMess();
+      var lcXml = loCreateISSP.ISSPMessToXML(soap, false);
       XmlDocument loXmlDoc = new XmlDocument();
       // Whitespace is kept so the serialized text is saved with its layout unchanged.
       loXmlDoc.PreserveWhitespace = true;
 
-      loXmlDoc.LoadXml(rajXml);
+      loXmlDoc.LoadXml(lcXml);
 
       // Comments are inserted after the XML is loaded and before it is saved, so they appear in
       // the file on disk.

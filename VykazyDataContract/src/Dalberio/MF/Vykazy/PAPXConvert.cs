@@ -37,15 +37,15 @@ namespace Dalberio.MF.Vykazy
             // The key is a plain concatenation of untrimmed fields, so padding counts: the same
             // partner with different trailing spaces gives separate rows. PopisPol must be at
             // least 11 characters long, or Substring(4, 7) throws.
-            List<string> slipList = (from rr in lsData
+            List<string> lsKlice = (from rr in lsData
                                      group rr by rr.IdUk + rr.PapPartAP + rr.PapPartTR + rr.DatPln + rr.PopisPol.Substring(4, 7) into g
                                      select g.Key).ToList();
             // An empty input yields a single null row, and the check after the loop keeps that
             // true.
-            if (slipList.Count == 0)
+            if (lsKlice.Count == 0)
                 ltList.Add(null);
 
-            foreach (string lcKey in slipList)
+            foreach (string lcKey in lsKlice)
             {
                 // The same concatenation is rebuilt to collect the group's records. Ordering by
                 // Sloupec puts the columns in order, and element 0 supplies the shared row fields.

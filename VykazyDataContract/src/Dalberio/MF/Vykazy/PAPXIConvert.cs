@@ -35,13 +35,13 @@ namespace Dalberio.MF.Vykazy
             List<VykazyDataContract.VykazPAPDetailP11Radek> ltList = new List<VykazyDataContract.VykazPAPDetailP11Radek>();
             // The untrimmed concatenated key means padding differences split rows. The date and
             // PopisPol are not part of the key here.
-            List<string> slipList = (from rr in lsData
+            List<string> lsKlice = (from rr in lsData
                                      group rr by rr.IdUk + rr.PapPartAP + rr.PapPartTR into g
                                      select g.Key).ToList();
-            if (slipList.Count == 0)
+            if (lsKlice.Count == 0)
                 ltList.Add(null);
 
-            foreach (string lcKey in slipList)
+            foreach (string lcKey in lsKlice)
             {
                 List<VetaF> lsPolozky = (from rr in lsData
                                          where rr.IdUk + rr.PapPartAP + rr.PapPartTR == lcKey

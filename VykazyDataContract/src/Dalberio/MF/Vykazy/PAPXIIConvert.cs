@@ -34,13 +34,13 @@ namespace Dalberio.MF.Vykazy
         {
             List<VykazyDataContract.VykazPAPDetailP12Radek> ltList = new List<VykazyDataContract.VykazPAPDetailP12Radek>();
             // Sloupec is part of the key, so each change type becomes its own row.
-            List<string> slipList = (from rr in lsData
+            List<string> lsKlice = (from rr in lsData
                                      group rr by rr.IdUk + rr.PapPartAP + rr.PapPartTR + rr.Sloupec into g
                                      select g.Key).ToList();
-            if (slipList.Count == 0)
+            if (lsKlice.Count == 0)
                 ltList.Add(null);
 
-            foreach (string lcKey in slipList)
+            foreach (string lcKey in lsKlice)
             {
                 List<VetaF> lsPolozky = (from rr in lsData
                                          where rr.IdUk + rr.PapPartAP + rr.PapPartTR + rr.Sloupec == lcKey

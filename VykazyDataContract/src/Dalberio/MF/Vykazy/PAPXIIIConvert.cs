@@ -32,13 +32,13 @@ namespace Dalberio.MF.Vykazy
         private List<VykazyDataContract.VykazPAPDetailP13Radek> NaplnRadek(List<VetaF> lsData)
         {
             List<VykazyDataContract.VykazPAPDetailP13Radek> ltList = new List<VykazyDataContract.VykazPAPDetailP13Radek>();
-            List<string> slipList = (from rr in lsData
+            List<string> lsKlice = (from rr in lsData
                                      group rr by rr.IdUk + rr.PapPartAP + rr.PapPartTR + rr.Sloupec into g
                                      select g.Key).ToList();
-            if (slipList.Count == 0)
+            if (lsKlice.Count == 0)
                 ltList.Add(null);
 
-            foreach (string lcKey in slipList)
+            foreach (string lcKey in lsKlice)
             {
                 List<VetaF> lsPolozky = (from rr in lsData
                                          where rr.IdUk + rr.PapPartAP + rr.PapPartTR + rr.Sloupec == lcKey

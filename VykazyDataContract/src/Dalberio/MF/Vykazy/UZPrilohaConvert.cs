@@ -1327,23 +1327,23 @@ namespace Dalberio.MF.Vykazy
 
             try
             {
-                string PriohaStreamString = null;
-                MemoryStream Priload = new MemoryStream();
+                string lcPrilohaXml = null;
+                MemoryStream loStream = new MemoryStream();
                 XmlSerializer loWstream = new XmlSerializer(typeof(VykazyDataContract.UcetniZaverkaPriloha));
                 // The serialiser writes UTF-8 through XmlTextWriter. The buffer is then decoded
                 // back to a string, and any byte-order mark is subject to Trim.
-                XmlTextWriter loXWriter = new XmlTextWriter(Priload, Encoding.UTF8);
+                XmlTextWriter loXWriter = new XmlTextWriter(loStream, Encoding.UTF8);
                 loWstream.Serialize(loXWriter, loDataSerialize);
-                Priload = (MemoryStream)loXWriter.BaseStream;
-                PriohaStreamString = convCodePage.UTF8ByteArrayToString(Priload.ToArray());
+                loStream = (MemoryStream)loXWriter.BaseStream;
+                lcPrilohaXml = convCodePage.UTF8ByteArrayToString(loStream.ToArray());
 
-                return PriohaStreamString.Trim();
+                return lcPrilohaXml.Trim();
             }
 
-            catch (Exception Loex)
+            catch (Exception ex)
             {
                 //Serialization failed N/A
-                Console.WriteLine(Loex.Message);
+                Console.WriteLine(ex.Message);
                 // Any serialisation error is written to the console and reported only as a null
                 // result.
                 return null;

@@ -78,14 +78,14 @@ namespace Dalberio.OPM.Core.PAP
         /// </summary>
         public int RowsCount = 10000;
 
-        private IntPtr _kam;
+        private IntPtr _handle;
 
         [DllImport("Kernel32", EntryPoint = "CloseHandle")]
-        private static extern bool CloseHandle(IntPtr _kam);
+        private static extern bool CloseHandle(IntPtr _handle);
 
         public PAPparser()
         {
-            _kam = default(IntPtr);
+            _handle = default(IntPtr);
             // Each instance gets its own SequenceID. It is used only for the Sequence that
             // GetHeaderXml places in the header, not for the parts Parser builds, which use
             // _IdSad.
@@ -104,16 +104,16 @@ namespace Dalberio.OPM.Core.PAP
         public void Dispose()
         {
             GC.SuppressFinalize(this);
-            // _kam is set only in the constructor, to the default pointer value: a zero handle
+            // _handle is set only in the constructor, to the default pointer value: a zero handle
             // has nothing to close, and Kernel32 does not exist outside Windows.
-            if (_kam != IntPtr.Zero)
-                CloseHandle(_kam);
+            if (_handle != IntPtr.Zero)
+                CloseHandle(_handle);
         }
 
         /// <summary>
         /// Velikost výstupního souboru
         /// </summary>
-        public double SizeByte
+        public double SizeMB
         {
             get;
             set;
@@ -129,13 +129,13 @@ namespace Dalberio.OPM.Core.PAP
             int CharCount = _xmlPap.ToCharArray().Length;
 
             //výchozí velikost souboru, který je pak rozdělen a podán
-            if (SizeByte == 0)
-                SizeByte = 3.5;
+            if (SizeMB == 0)
+                SizeMB = 3.5;
 
             Array Vystup = null;
             // The envelope lists, PartCount and the Cv lists are reset only inside this branch.
             // Callers must not read them after a call that returned null.
-            if (BytesHelper.IsBigXml(_xmlPap, SizeByte))
+            if (BytesHelper.IsBigXml(_xmlPap, SizeMB))
             {
                 int buffRow = 0;
                 int iPart = 0;
@@ -502,8 +502,8 @@ namespace Dalberio.OPM.Core.PAP
                         _env.EnvelopeBody.Item = _msg;
                     }
 
-                    string _xxxxx = Serialize(_env);
-                    this.EnvelopePAPstring.Add(_xxxxx);
+                    string _envelopeXml = Serialize(_env);
+                    this.EnvelopePAPstring.Add(_envelopeXml);
                     this.EnvelopePAP.Add(_env);
                 }
             }
@@ -538,11 +538,11 @@ namespace Dalberio.OPM.Core.PAP
         /// Vyjme celé hlavičkové xml pro serializaci a přiřadí všechny hodnoty do headeru
         /// </summary>
         /// <param name="_xmlH">xml celé</param>
-        /// <param name="_xxOut">xml header</param>
+        /// <param name="_bodyXml">xml těla zprávy</param>
         /// <param name="_ret">serializace</param>
-        public void GetHeaderXml(string _xmlH, out string _xxOut, out EnvelopeHeaderType _ret)
+        public void GetHeaderXml(string _xmlH, out string _bodyXml, out EnvelopeHeaderType _ret)
         {
-            _xxOut = string.Empty;
+            _bodyXml = string.Empty;
             _ret = null;
 
             XmlDocument _xmlDoc = new XmlDocument();
@@ -553,8 +553,8 @@ namespace Dalberio.OPM.Core.PAP
             _xmlDoc.LoadXml(_xmlH);
             // The tag is matched by its literal qualified name. A document that uses a different
             // prefix for the same namespace finds no element. The null element then throws, the
-            // error is reported through PropertyChanged, and _xxOut stays empty.
-            string _forecedCode = "cus:MessageBody";
+            // error is reported through PropertyChanged, and _bodyXml stays empty.
+            string _bodyTag = "cus:MessageBody";
 
             try
             {
@@ -562,8 +562,8 @@ namespace Dalberio.OPM.Core.PAP
                 // If deserialization fails after this assignment, _ret still holds the header, but
                 // without the Sequence set below.
                 _ret = _envelope.EnvelopeHeader;
-                XmlElement _xmlElement = _xmlDoc.GetElementsByTagName(_forecedCode)[0] as XmlElement;
-                _xxOut = _xmlElement.InnerXml.ToString();
+                XmlElement _xmlElement = _xmlDoc.GetElementsByTagName(_bodyTag)[0] as XmlElement;
+                _bodyXml = _xmlElement.InnerXml;
 
                 _ret.Sequence = new SequenceType
                 {
