@@ -15,15 +15,15 @@ namespace Dalberio.XmlParser
 
         /// <summary>
         /// Returns the sign followed by 13 zero-padded characters. For example "123.45" gives
-        /// "+0000000123.45". With lnoPoint, "12345" gives "+0000001234500". "-5" gives
+        /// "+0000000123.45". With llNoPoint, "12345" gives "+0000001234500". "-5" gives
         /// "-0000000000005", because the '-' is turned into '0' and the sign is kept separately.
         /// </summary>
-        public static string UprNumString(string lcUprString, bool lnoPoint, string lcCO)
+        public static string UprNumString(string lcUprString, bool llNoPoint, string lcCO)
         {
             string lc = "+";
 
             // Pokud oddelovace musi byt textove
-            if (lnoPoint) { lcUprString = lcUprString + "00"; }
+            if (llNoPoint) { lcUprString = lcUprString + "00"; }
 
             // Every '-' is replaced, not only a leading one. The sign is carried in lc.
             if (lcUprString.IndexOf("-", 0) > -1) { lcUprString = lcUprString.Replace("-", "0"); lc = "-"; }

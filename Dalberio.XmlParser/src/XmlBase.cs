@@ -51,7 +51,7 @@ namespace Dalberio.XmlParser
             int liCisloradkuE2 = 1;
             int liCisloradkuE3 = 1;
             int liCisloradkuE4 = 1;
-            List<string> liComment = new List<string>();
+            List<string> lsComment = new List<string>();
             StringBuilder lcOutFileF = new StringBuilder();
             DataSet lsXmlData = new DataSet();
             List<PAPSloupec> oListPAP = new List<PAPSloupec>();
@@ -71,7 +71,7 @@ namespace Dalberio.XmlParser
                 {
                     if (reader.NodeType == XmlNodeType.Comment)
                     {
-                        liComment.Add(reader.Value);
+                        lsComment.Add(reader.Value);
                     }
                 }
             }
@@ -271,22 +271,22 @@ namespace Dalberio.XmlParser
 
                         lzOutFile01.Append(lcICo);
                         string lcOsv = " ";
-                        string llVykazName = string.Empty;
+                        string lcKodVykazu = string.Empty;
                         if (!string.IsNullOrEmpty(lsXmlData.DataSetName))
                         {
                             // The report number is derived from the DataSet name and namespace. If
                             // that fails, it is derived from the first constraint name with
                             // "_VykazHlavicka" stripped. A number found this way overrides the
                             // RecordType from MessageHeader.
-                            llVykazName = GetInfoHeder.Schema2Cislo(lsXmlData.DataSetName, lsXmlData.Namespace);
-                            if (string.IsNullOrEmpty(llVykazName) & lsXmlData.Tables[i].Constraints.Count > 0)
+                            lcKodVykazu = GetInfoHeder.Schema2Cislo(lsXmlData.DataSetName, lsXmlData.Namespace);
+                            if (string.IsNullOrEmpty(lcKodVykazu) & lsXmlData.Tables[i].Constraints.Count > 0)
                             {
-                                llVykazName = GetInfoHeder.Schema2Cislo(lsXmlData.Tables[i].Constraints[0].ConstraintName.Replace("_VykazHlavicka", ""), lsXmlData.Tables[i].Namespace);
+                                lcKodVykazu = GetInfoHeder.Schema2Cislo(lsXmlData.Tables[i].Constraints[0].ConstraintName.Replace("_VykazHlavicka", ""), lsXmlData.Tables[i].Namespace);
                             }
                         }
-                        if (!string.IsNullOrEmpty(llVykazName))
+                        if (!string.IsNullOrEmpty(lcKodVykazu))
                         {
-                            lcRecordType = llVykazName;
+                            lcRecordType = lcKodVykazu;
                         }
 
                         // Record type 076 read from a ZadankaPKZ table is handled as type 108.
@@ -336,14 +336,14 @@ namespace Dalberio.XmlParser
                             {
                                 if (lsXmlData.Tables["ProstredkyPenezniSoupis"].Rows.Count > 0)
                                 {
-                                    DataRow lcData = lsXmlData.Tables["ProstredkyPenezniSoupis"].Rows[0];
+                                    DataRow lrData = lsXmlData.Tables["ProstredkyPenezniSoupis"].Rows[0];
                                     if (lsXmlData.Tables["ProstredkyPenezniSoupis"].Columns.IndexOf("DatumOd") > -1)
                                     {
-                                        lcPNPDat = lcData["DatumOd"].ToString();
+                                        lcPNPDat = lrData["DatumOd"].ToString();
                                     }
                                     if (lsXmlData.Tables["ProstredkyPenezniSoupis"].Columns.IndexOf("DatumDo") > -1)
                                     {
-                                        lcPNKDat = lcData["DatumDo"].ToString();
+                                        lcPNKDat = lrData["DatumDo"].ToString();
                                     }
                                 }
                             }
@@ -354,16 +354,16 @@ namespace Dalberio.XmlParser
                             {
                                 if (lsXmlData.Tables["VykazPKPCast1"].Rows.Count > 0)
                                 {
-                                    DataRow lcData = lsXmlData.Tables["VykazPKPCast1"].Rows[0];
+                                    DataRow lrData = lsXmlData.Tables["VykazPKPCast1"].Rows[0];
                                     if (lsXmlData.Tables["VykazPKPCast1"].Columns.IndexOf("PocetZamestnancu") > -1)
                                     {
                                         // The employee count is zero-padded to 8 characters, for
                                         // example "42" becomes "00000042".
-                                        lcPocetZamKNV = lcData["PocetZamestnancu"].ToString().Trim().PadLeft(8, '0');
+                                        lcPocetZamKNV = lrData["PocetZamestnancu"].ToString().Trim().PadLeft(8, '0');
                                     }
                                     if (lsXmlData.Tables["VykazPKPCast1"].Columns.IndexOf("ZaverkaUcetniKonsolidovana") > -1)
                                     {
-                                        lcKNVZaverky = lcData["ZaverkaUcetniKonsolidovana"].ToString();
+                                        lcKNVZaverky = lrData["ZaverkaUcetniKonsolidovana"].ToString();
                                     }
                                 }
                             }
@@ -716,11 +716,11 @@ namespace Dalberio.XmlParser
                             lcOutTextF = buildLineF_Elmelin(lcOutTextF, lcOsobaKontaktniTelefon, 224);
                             AddRadekF(lcOutFileF, lcOutTextF);
                         }
-                        if (liComment.Count > 0)
+                        if (lsComment.Count > 0)
                         {
                             // Each XML comment from the first pass becomes its own CMNT line after
                             // the header line.
-                            foreach (string lcCommentKom in liComment)
+                            foreach (string lcCommentKom in lsComment)
                             {
                                 StringBuilder lcOutFileF2 = new StringBuilder();
                                 lcOutFileF2.Append(lcICo);
@@ -890,7 +890,7 @@ namespace Dalberio.XmlParser
                             string lcTmpStr = string.Empty;
                             // Saves the current noPoint. The E-section branches restore it after
                             // get004E/get904E may have changed it.
-                            bool lcPoint = noPoint;
+                            bool llNoPoint = noPoint;
                             // The inner loop runs over columns. Most branches write one output
                             // line per column, with that column's value in radek.
                             for (int k = 0; k < lsDT1.Columns.Count; k++)
@@ -1163,7 +1163,7 @@ namespace Dalberio.XmlParser
                                         break;
                                     case "004":
                                         llOkRadek = false;
-                                        lcPoint = noPoint;
+                                        llNoPoint = noPoint;
                                         lcOutTextF = buildLineF_Elmelin(lcOutTextF, "N", 14);
                                         switch (lcTableName.ToLower())
                                         {
@@ -1469,7 +1469,7 @@ namespace Dalberio.XmlParser
                                                     lc004 = numSet(lc004);
                                                     lcOutTextF = get004E(lcOutTextF, lc004, k, lsDT1.Columns[j2]);
                                                 }
-                                                noPoint = lcPoint;
+                                                noPoint = llNoPoint;
                                                 // Work is done only when the 4 characters at offset
                                                 // 28 are not blank. Trimmed, a 4-character substring
                                                 // can never equal the 8-dash string.
@@ -1504,7 +1504,7 @@ namespace Dalberio.XmlParser
                                                     lc004 = numSet(lc004);
                                                     lcOutTextF = get004E(lcOutTextF, lc004, k, lsDT1.Columns[j2]);
                                                 }
-                                                noPoint = lcPoint;
+                                                noPoint = llNoPoint;
                                                 if (!string.IsNullOrEmpty(lcOutTextF.Substring(28, 4).Trim()))
                                                 {
                                                     switch (lsDT1.Columns[k].ColumnName.ToUpper())
@@ -1536,7 +1536,7 @@ namespace Dalberio.XmlParser
                                                     lc004 = numSet(lc004);
                                                     lcOutTextF = get004E(lcOutTextF, lc004, k, lsDT1.Columns[j2]);
                                                 }
-                                                noPoint = lcPoint;
+                                                noPoint = llNoPoint;
                                                 if (!string.IsNullOrEmpty(lcOutTextF.Substring(28, 4).Trim()))
                                                 {
                                                     switch (lsDT1.Columns[k].ColumnName.ToUpper())
@@ -1571,7 +1571,7 @@ namespace Dalberio.XmlParser
                                                     // column, so it ends up in every E4 line.
                                                     lcOutTextF = buildLineF_Elmelin(lcOutTextF, "VK", 32);
                                                 }
-                                                noPoint = lcPoint;
+                                                noPoint = llNoPoint;
                                                 if (!string.IsNullOrEmpty(lcOutTextF.Substring(28, 4).Trim()))
                                                 {
                                                     switch (lsDT1.Columns[k].ColumnName.ToUpper())
@@ -1934,7 +1934,7 @@ namespace Dalberio.XmlParser
                                         break;
                                     case "904":
                                         llOkRadek = false;
-                                        lcPoint = noPoint;
+                                        llNoPoint = noPoint;
                                         lcOutTextF = buildLineF_Elmelin(lcOutTextF, "N", 14);
                                         switch (lcTableName.ToLower())
                                         {
@@ -2234,7 +2234,7 @@ namespace Dalberio.XmlParser
                                                     lc004 = numSet(lc004);
                                                     lcOutTextF = get904E(lcOutTextF, lc004, k, lsDT1.Columns[j2]);
                                                 }
-                                                noPoint = lcPoint;
+                                                noPoint = llNoPoint;
                                                 if (!string.IsNullOrEmpty(lcOutTextF.Substring(28, 4).Trim()))
                                                 {
                                                     switch (lsDT1.Columns[k].ColumnName.ToUpper())
@@ -2266,7 +2266,7 @@ namespace Dalberio.XmlParser
                                                     lc004 = numSet(lc004);
                                                     lcOutTextF = get904E(lcOutTextF, lc004, k, lsDT1.Columns[j2]);
                                                 }
-                                                noPoint = lcPoint;
+                                                noPoint = llNoPoint;
                                                 if (!string.IsNullOrEmpty(lcOutTextF.Substring(28, 4).Trim()))
                                                 {
                                                     switch (lsDT1.Columns[k].ColumnName.ToUpper())
@@ -2298,7 +2298,7 @@ namespace Dalberio.XmlParser
                                                     lc004 = numSet(lc004);
                                                     lcOutTextF = get904E(lcOutTextF, lc004, k, lsDT1.Columns[j2]);
                                                 }
-                                                noPoint = lcPoint;
+                                                noPoint = llNoPoint;
                                                 if (!string.IsNullOrEmpty(lcOutTextF.Substring(28, 4).Trim()))
                                                 {
                                                     switch (lsDT1.Columns[k].ColumnName.ToUpper())
@@ -2331,7 +2331,7 @@ namespace Dalberio.XmlParser
                                                     lcOutTextF = get904E(lcOutTextF, lc004, k, lsDT1.Columns[j2]);
                                                     lcOutTextF = buildLineF_Elmelin(lcOutTextF, "VK", 32);
                                                 }
-                                                noPoint = lcPoint;
+                                                noPoint = llNoPoint;
                                                 if (!string.IsNullOrEmpty(lcOutTextF.Substring(28, 4).Trim()))
                                                 {
                                                     switch (lsDT1.Columns[k].ColumnName.ToUpper())

@@ -42,12 +42,12 @@ namespace Dalberio.MF.Vykazy
             // The key is a plain concatenation. For example, IdUk "61712111" and Ucel "0011" give
             // "617121110011". GroupBy keeps the order of first appearance, so rows follow the IdUk
             // order set by the caller.
-            List<string> lnKeys = lsData.GroupBy(rr => rr.IdUk + rr.Ucel.Trim()).Select(g => g.Key).ToList();
+            List<string> lsKeys = lsData.GroupBy(rr => rr.IdUk + rr.Ucel.Trim()).Select(g => g.Key).ToList();
 
             List<VetaF> lsDataKeys;
             List<VykazFin112SFVykazRadek> oReturn = new List<VykazFin112SFVykazRadek>();
             VykazFin112SFVykazRadek loRadek;
-            foreach (var lcKey in lnKeys)
+            foreach (var lcKey in lsKeys)
             {
                 // Within a key, records are sorted by Kv2. If two records carry the same flag, the
                 // one sorting last overwrites the earlier amount.
@@ -134,12 +134,12 @@ namespace Dalberio.MF.Vykazy
         /// </summary>
         private List<VykazFin112SFVykazRadek1> NaplnVydajeRozpocet(List<VetaF> lsData)
         {
-            List<string> lnKeys = lsData.GroupBy(rr => rr.IdUk + rr.Ucel.Trim()).Select(g => g.Key).ToList();
+            List<string> lsKeys = lsData.GroupBy(rr => rr.IdUk + rr.Ucel.Trim()).Select(g => g.Key).ToList();
 
             List<VetaF> lsDataKeys;
             List<VykazFin112SFVykazRadek1> oReturn = new List<VykazFin112SFVykazRadek1>();
             VykazFin112SFVykazRadek1 loRadek;
-            foreach (var lcKey in lnKeys)
+            foreach (var lcKey in lsKeys)
             {
                 lsDataKeys = lsData.Where(rr => (rr.IdUk + rr.Ucel.Trim()) == lcKey).OrderBy(rr => rr.Kv2).ToList();
                 loRadek = new VykazFin112SFVykazRadek1()
@@ -214,12 +214,12 @@ namespace Dalberio.MF.Vykazy
         /// </summary>
         private List<VykazFin112SFVykazRadek2> NaplnRekapPVFK(List<VetaF> lsData)
         {
-            List<string> lnKeys = lsData.GroupBy(rr => rr.IdUk).Select(g => g.Key).ToList();
+            List<string> lsKeys = lsData.GroupBy(rr => rr.IdUk).Select(g => g.Key).ToList();
 
             List<VetaF> lsDataKeys;
             List<VykazFin112SFVykazRadek2> oReturn = new List<VykazFin112SFVykazRadek2>();
             VykazFin112SFVykazRadek2 loRadek;
-            foreach (var lcKey in lnKeys)
+            foreach (var lcKey in lsKeys)
             {
                 lsDataKeys = lsData.Where(rr => rr.IdUk == lcKey).OrderBy(rr => rr.Kv2).ToList();
                 loRadek = new VykazFin112SFVykazRadek2()
@@ -281,11 +281,11 @@ namespace Dalberio.MF.Vykazy
         /// </summary>
         private VykazFin112SFUctyBankovniStavyAObraty NaplnStavyBU(List<VetaF> lsData)
         {
-            List<string> lnKeys = lsData.GroupBy(rr => rr.IdUk).Select(g => g.Key).ToList();
+            List<string> lsKeys = lsData.GroupBy(rr => rr.IdUk).Select(g => g.Key).ToList();
 
             VykazFin112SFUctyBankovniStavyAObraty oReturn = new VykazFin112SFUctyBankovniStavyAObraty();
             VykazFin112SFUctyBankovniStavyAObratyVykazRadek loUctyBUStavyRadek;
-            foreach (var lcKey in lnKeys)
+            foreach (var lcKey in lsKeys)
             {
                 List<VetaF> lsDataKeys = lsData.Where(rr => rr.IdUk == lcKey).OrderBy(rr => rr.Kv2).ToList();
                 // StavKonecObdobi defaults to 0. StavPocatecni and ZmenaStavu stay unset unless a
@@ -337,7 +337,7 @@ namespace Dalberio.MF.Vykazy
         /// </summary>
         private List<TransferyPujckyPoskytnuteTypeVykazRadek> NaplnTransfPujcPos(List<VetaF> lsData)
         {
-            List<string> lnKeys = lsData.GroupBy(rr => rr.IdUk).Select(g => g.Key).ToList();
+            List<string> lsKeys = lsData.GroupBy(rr => rr.IdUk).Select(g => g.Key).ToList();
 
             List<TransferyPujckyPoskytnuteTypeVykazRadek> oReturn = new List<TransferyPujckyPoskytnuteTypeVykazRadek>();
             string lcCastka;

@@ -73,35 +73,35 @@ namespace Dalberio.MF.Vykazy
                         }
                     }
                     
-                    decimal lcZaokrouhlovaciDecimal = 0.00m;
+                    decimal lnCastka = 0.00m;
                     switch (loRadek.IdUk.Substring(4, 2))
                     {
                         case "01":
-                            lcZaokrouhlovaciDecimal = loRadek.Md;
+                            lnCastka = loRadek.Md;
                             lsDataRadky.SkutecnostRokMinuly = new FinancniCastkaType()
                             {
-                                Value = FormatFunctions.dec(lcZaokrouhlovaciDecimal, 2)
+                                Value = FormatFunctions.dec(lnCastka, 2)
                             };
                             break;
                         case "02":
-                            lcZaokrouhlovaciDecimal = loRadek.Md;
+                            lnCastka = loRadek.Md;
                             lsDataRadky.RozpocetSchvaleny = new FinancniCastkaType()
                             {
-                                Value = FormatFunctions.dec(lcZaokrouhlovaciDecimal, 2)
+                                Value = FormatFunctions.dec(lnCastka, 2)
                             };
                             break;
                         case "03":
-                            lcZaokrouhlovaciDecimal = loRadek.Md;
+                            lnCastka = loRadek.Md;
                             lsDataRadky.RozpocetSchvalenyVyhledRokN1 = new FinancniCastkaType()
                             {
-                                Value = FormatFunctions.dec(lcZaokrouhlovaciDecimal, 2)
+                                Value = FormatFunctions.dec(lnCastka, 2)
                             };
                             break;
                         case "04":
-                            lcZaokrouhlovaciDecimal = loRadek.Md;
+                            lnCastka = loRadek.Md;
                             lsDataRadky.RozpocetSchvalenyVyhledRokN2 = new FinancniCastkaType()
                             {
-                                Value = FormatFunctions.dec(lcZaokrouhlovaciDecimal, 2)
+                                Value = FormatFunctions.dec(lnCastka, 2)
                             };
                             break;
                         default:
@@ -144,35 +144,35 @@ namespace Dalberio.MF.Vykazy
                         };
                     }
                    
-                    decimal lcZaokrouhlovaciDecimal = 0.00m;
+                    decimal lnCastka = 0.00m;
                     switch (loRadek.IdUk.Substring(4, 2))
                     {
                         case "01":
-                            lcZaokrouhlovaciDecimal = loRadek.Md;
+                            lnCastka = loRadek.Md;
                             lsDataRadky.SkutecnostRokMinuly = new FinancniCastkaType()
                             {
-                                Value = FormatFunctions.dec(lcZaokrouhlovaciDecimal, 2)
+                                Value = FormatFunctions.dec(lnCastka, 2)
                             };
                             break;
                         case "02":
-                            lcZaokrouhlovaciDecimal = loRadek.Md;
+                            lnCastka = loRadek.Md;
                             lsDataRadky.RozpocetSchvaleny = new FinancniCastkaType()
                             {
-                                Value = FormatFunctions.dec(lcZaokrouhlovaciDecimal, 2)
+                                Value = FormatFunctions.dec(lnCastka, 2)
                             };
                             break;
                         case "03":
-                            lcZaokrouhlovaciDecimal = loRadek.Md; ;
+                            lnCastka = loRadek.Md; ;
                             lsDataRadky.RozpocetSchvalenyVyhledRokN1 = new FinancniCastkaType()
                             {
-                                Value = FormatFunctions.dec(lcZaokrouhlovaciDecimal, 2)
+                                Value = FormatFunctions.dec(lnCastka, 2)
                             };
                             break;
                         case "04":
-                            lcZaokrouhlovaciDecimal = loRadek.Md;
+                            lnCastka = loRadek.Md;
                             lsDataRadky.RozpocetSchvalenyVyhledRokN2 = new FinancniCastkaType()
                             {
-                                Value = FormatFunctions.dec(lcZaokrouhlovaciDecimal, 2)
+                                Value = FormatFunctions.dec(lnCastka, 2)
                             };
                             break;
                         default:

@@ -48,30 +48,30 @@ namespace Dalberio.MF.Vykazy
                 foreach (Dalberio.MF.Core.VetaF loRadek in loRadky)
                 {
 
-                    decimal lcZaokrouhlovaciDecimal = 0.00m;
+                    decimal lnCastka = 0.00m;
                     // Other column codes are skipped. For a repeated code, the last row in IdUk
                     // order wins.
                     switch (loRadek.IdUk.Substring(4, 2))
                     {
                         case "01":
-                            lcZaokrouhlovaciDecimal = loRadek.Md;
+                            lnCastka = loRadek.Md;
                             lsDataRadky.RozpocetSkutecnost = new FinancniCastkaType()
                             {
-                                Value = FormatFunctions.dec(lcZaokrouhlovaciDecimal, 2)
+                                Value = FormatFunctions.dec(lnCastka, 2)
                             };
                             break;
                         case "02":
-                            lcZaokrouhlovaciDecimal = loRadek.Md;
+                            lnCastka = loRadek.Md;
                             lsDataRadky.RozpocetSchvaleny = new FinancniCastkaType()
                             {
-                                Value = FormatFunctions.dec(lcZaokrouhlovaciDecimal, 2)
+                                Value = FormatFunctions.dec(lnCastka, 2)
                             };
                             break;
                         case "03":
-                            lcZaokrouhlovaciDecimal = loRadek.Md;
+                            lnCastka = loRadek.Md;
                             lsDataRadky.RozpocetNavrh = new FinancniCastkaType()
                             {
-                                Value = FormatFunctions.dec(lcZaokrouhlovaciDecimal, 2)
+                                Value = FormatFunctions.dec(lnCastka, 2)
                             };
                             break;
                         default:
@@ -105,28 +105,28 @@ namespace Dalberio.MF.Vykazy
                 foreach(Dalberio.MF.Core.VetaF loRadek in loRadky)
                 {
                    
-                    decimal lcZaokrouhlovaciDecimal = 0.00m;
+                    decimal lnCastka = 0.00m;
                     switch (loRadek.IdUk.Substring(4, 2))
                     {
                         case "01":
-                            lcZaokrouhlovaciDecimal = loRadek.Md;
+                            lnCastka = loRadek.Md;
                             lsDataRadky.RozpocetSkutecnost = new FinancniCastkaType()
                             {
-                                Value = FormatFunctions.dec(lcZaokrouhlovaciDecimal, 2)
+                                Value = FormatFunctions.dec(lnCastka, 2)
                             };
                             break;
                         case "02":
-                            lcZaokrouhlovaciDecimal = loRadek.Md;
+                            lnCastka = loRadek.Md;
                             lsDataRadky.RozpocetSchvaleny = new FinancniCastkaType()
                             {
-                                Value = FormatFunctions.dec(lcZaokrouhlovaciDecimal, 2)
+                                Value = FormatFunctions.dec(lnCastka, 2)
                             };
                             break;
                         case "03":
-                            lcZaokrouhlovaciDecimal = loRadek.Md;
+                            lnCastka = loRadek.Md;
                             lsDataRadky.RozpocetNavrh = new FinancniCastkaType()
                             {
-                                Value = FormatFunctions.dec(lcZaokrouhlovaciDecimal, 2)
+                                Value = FormatFunctions.dec(lnCastka, 2)
                             };
                             break;
                         default:

@@ -42,8 +42,8 @@ namespace Dalberio.MF.Vykazy
                 // Item keys are trimmed before grouping, so "12 " and "12" fall into the same
                 // item. Groups keep the order of first appearance, which follows the IdUk sort
                 // done by the caller on untrimmed values.
-                List<string> llPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
-                foreach (string lcPolozka in llPolozky)
+                List<string> lsPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
+                foreach (string lcPolozka in lsPolozky)
                 {
                     // Every column starts at zero, so an item with no record for a column still
                     // outputs an explicit 0 for it.
@@ -101,8 +101,8 @@ namespace Dalberio.MF.Vykazy
             private List<VykazyDataContract.Cast2RadekType> NaplnCast2(List<VetaF> lsFData)
             {
                 List<VykazyDataContract.Cast2RadekType> loReturn = new List<VykazyDataContract.Cast2RadekType>();
-                List<string> llPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
-                foreach (string lcPolozka in llPolozky)
+                List<string> lsPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
+                foreach (string lcPolozka in lsPolozky)
                 { 
                     // Both columns start at zero so a missing column is output as 0 rather than
                     // left out.
@@ -143,8 +143,8 @@ namespace Dalberio.MF.Vykazy
             private List<VykazyDataContract.Cast3RadekType1> NaplnCast3(List<VetaF> lsFData)
             {
                 List<VykazyDataContract.Cast3RadekType1> loReturn = new List<VykazyDataContract.Cast3RadekType1>();
-                List<string> llPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
-                foreach (string lcPolozka in llPolozky)
+                List<string> lsPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
+                foreach (string lcPolozka in lsPolozky)
                 { 
                     VykazyDataContract.Cast3RadekType1 loPolozka = new VykazyDataContract.Cast3RadekType1()
                     {
@@ -180,8 +180,8 @@ namespace Dalberio.MF.Vykazy
             private List<VykazyDataContract.Cast4RadekType> NaplnCast4(List<VetaF> lsFData)
             {
                 List<VykazyDataContract.Cast4RadekType> loReturn = new List<VykazyDataContract.Cast4RadekType>();
-                List<string> llPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
-                foreach (string lcPolozka in llPolozky)
+                List<string> lsPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
+                foreach (string lcPolozka in lsPolozky)
                 {
                     // Records are grouped by trimmed item number and stay in input order within
                     // the item, so rows come out in that order.
@@ -223,8 +223,8 @@ namespace Dalberio.MF.Vykazy
             private List<VykazyDataContract.Cast5RadekType> NaplnCast5(List<VetaF> lsFData)
             {
                 List<VykazyDataContract.Cast5RadekType> loReturn = new List<VykazyDataContract.Cast5RadekType>();
-                List<string> llPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
-                foreach (string lcPolozka in llPolozky)
+                List<string> lsPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
+                foreach (string lcPolozka in lsPolozky)
                 {
                     List<VetaF> llPolozkaSlupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
                     foreach (VetaF loPolozkaSlupec in llPolozkaSlupec)
@@ -256,8 +256,8 @@ namespace Dalberio.MF.Vykazy
             private List<VykazyDataContract.Cast6RadekType> NaplnCast6(List<VetaF> lsFData)
             {
                 List<VykazyDataContract.Cast6RadekType> loReturn = new List<VykazyDataContract.Cast6RadekType>();
-                List<string> llPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
-                foreach (string lcPolozka in llPolozky)
+                List<string> lsPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
+                foreach (string lcPolozka in lsPolozky)
                 {
                     List<VetaF> llPolozkaSlupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
                     foreach (VetaF loPolozkaSlupec in llPolozkaSlupec)
@@ -289,8 +289,8 @@ namespace Dalberio.MF.Vykazy
             private List<VykazyDataContract.Cast7RadekType> NaplnCast7(List<VetaF> lsFData)
             {
                 List<VykazyDataContract.Cast7RadekType> loReturn = new List<VykazyDataContract.Cast7RadekType>();
-                List<string> llPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
-                foreach (string lcPolozka in llPolozky)
+                List<string> lsPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
+                foreach (string lcPolozka in lsPolozky)
                 {
                     List<VetaF> llPolozkaSlupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
                     foreach (VetaF loPolozkaSlupec in llPolozkaSlupec)
@@ -321,8 +321,8 @@ namespace Dalberio.MF.Vykazy
             private List<VykazyDataContract.Cast8RadekType> NaplnCast8(List<VetaF> lsFData)
             {
                 List<VykazyDataContract.Cast8RadekType> loReturn = new List<VykazyDataContract.Cast8RadekType>();
-                List<string> llPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
-                foreach (string lcPolozka in llPolozky)
+                List<string> lsPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
+                foreach (string lcPolozka in lsPolozky)
                 {
                     List<VetaF> llPolozkaSlupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
                     foreach (VetaF loPolozkaSlupec in llPolozkaSlupec)
@@ -353,8 +353,8 @@ namespace Dalberio.MF.Vykazy
             private List<VykazyDataContract.Cast9RadekType> NaplnCast9(List<VetaF> lsFData)
             {
                 List<VykazyDataContract.Cast9RadekType> loReturn = new List<VykazyDataContract.Cast9RadekType>();
-                List<string> llPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
-                foreach (string lcPolozka in llPolozky)
+                List<string> lsPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
+                foreach (string lcPolozka in lsPolozky)
                 {
                     List<VetaF> llPolozkaSlupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
                     foreach (VetaF loPolozkaSlupec in llPolozkaSlupec)

@@ -55,21 +55,21 @@ namespace Dalberio.MF.Vykazy
                 List <Core.VetaF> loRadky = lsDataCast.Where(rr => (rr.Kv2 + rr.IdUk) == lcRadekCislo).ToList();
                 foreach (Dalberio.MF.Core.VetaF loRadek in loRadky)
                 {
-                    decimal lcZaokrouhlovaciDecimal = 0.00m;
+                    decimal lnCastka = 0.00m;
                     // Only Md is reported, rounded to 2 decimals by FormatFunctions.dec.
-                    lcZaokrouhlovaciDecimal = loRadek.Md;
+                    lnCastka = loRadek.Md;
                     switch (loRadek.Sloupec.Trim())
                     {
                         case "01":
                             lsDataRadky.ObdobiBezne = new FinancniCastkaType()
                             {
-                                Value = FormatFunctions.dec(lcZaokrouhlovaciDecimal, 2)
+                                Value = FormatFunctions.dec(lnCastka, 2)
                             };
                             break;
                         case "02":
                             lsDataRadky.ObdobiMinule = new FinancniCastkaType()
                             {
-                                Value = FormatFunctions.dec(lcZaokrouhlovaciDecimal, 2)
+                                Value = FormatFunctions.dec(lnCastka, 2)
                             };
                             break;
                         default:
