@@ -2,11 +2,11 @@ namespace VFPcontract
 {
     public class VfpXmlImport
     {
-        bool XP()
+        bool ParseXml()
         {
-            XmlParserVFP axp = new XmlParserVFP();
+            XmlParserVFP loParser = new XmlParserVFP();
             // A new parser is made per call; its result passes straight through.
-            return axp.ParseXmlToData("", "", false, false, false, 355);
+            return loParser.ParseXmlToData("", "", false, false, false, Dalberio.MF.Core.Parser.DelkaRadku);
         }
     }
 }

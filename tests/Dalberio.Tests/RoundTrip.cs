@@ -4,11 +4,12 @@ namespace Dalberio.Tests
     using System.IO;
     using System.Linq;
     using System.Xml.Linq;
+    using Dalberio.MF.Core;
     using VFPcontract;
     using Xunit;
 
     /// <summary>
-    /// Report XML -> F_Elmelin (002, XmlParserVFP) -> report XML (001, NactiVykazVFP.FElmelinToXml),
+    /// Report XML -> F_Elmelin (Dalberio.XmlParser, XmlParserVFP) -> report XML (VykazyDataContract, NactiVykazVFP.FElmelinToXml),
     /// as the host calls them.
     /// </summary>
     public static class RoundTrip
@@ -28,7 +29,7 @@ namespace Dalberio.Tests
         }
 
         /// <summary>
-        /// The accounting header of the reports, as 002 reads it.
+        /// The accounting header of the reports, as Dalberio.XmlParser reads it.
         /// </summary>
         public const string Hlavicka = "<VykazHlavicka><stm:DatumSestaveni>2026-01-20</stm:DatumSestaveni><stm:DatumVykaz>2025-12-31</stm:DatumVykaz>"
             + "<stm:SubjektICO>00012345</stm:SubjektICO><stm:FinancniCastkaRad>1</stm:FinancniCastkaRad><stm:FinancniCastkaMena>CZK</stm:FinancniCastkaMena></VykazHlavicka>";
@@ -42,7 +43,7 @@ namespace Dalberio.Tests
             File.WriteAllText(xml, reportXml);
             string f = files.InDir("f_elmelin.txt");
             var parser = new XmlParserVFP { cLogFile = files.InDir("f_elmelin.log") };
-            Assert.True(parser.ParseXmlToData(xml, f, false, false, false, 355), parser.cErr);
+            Assert.True(parser.ParseXmlToData(xml, f, false, false, false, Parser.DelkaRadku), parser.cErr);
 
             var host = new NactiVykazVFP { PersonId = "P1", PersonName = "Jan Novák", Email = "jan@obec.cz", PhoneNumber1 = "777555666", ProgramName = "Test" };
             Assert.True(host.FElmelinToXml(f, Path.Combine(files.Dir, "out") + Path.DirectorySeparatorChar));

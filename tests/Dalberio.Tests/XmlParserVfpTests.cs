@@ -2,6 +2,7 @@ namespace Dalberio.Tests
 {
     using System.IO;
     using System.Linq;
+    using Dalberio.MF.Core;
     using VFPcontract;
     using Xunit;
 
@@ -15,7 +16,7 @@ namespace Dalberio.Tests
             var parser = new XmlParserVFP();
             string outFile = files.InDir("out.txt");
             parser.cLogFile = files.InDir("out.log");
-            Assert.True(parser.ParseXmlToData(TestFiles.Data(xml), outFile, false, false, false, 355), parser.cErr);
+            Assert.True(parser.ParseXmlToData(TestFiles.Data(xml), outFile, false, false, false, Parser.DelkaRadku), parser.cErr);
             return File.ReadAllLines(outFile, TestFiles.Cp1250);
         }
 
@@ -38,7 +39,7 @@ namespace Dalberio.Tests
                 Assert.Equal("8801CMNTUkázkový výkaz", lines[1].Substring(20).TrimEnd());
 
                 string brutto = lines.Single(l => l.Substring(24, 10) == "A100000101");
-                Assert.Equal(355, brutto.Length);
+                Assert.Equal(Parser.DelkaRadku, brutto.Length);
                 Assert.Equal("00012345", brutto.Substring(0, 8));
                 Assert.Equal("8801", brutto.Substring(20, 4));
                 Assert.Equal("+0000000150050", brutto.Substring(44, 14));
@@ -69,7 +70,7 @@ namespace Dalberio.Tests
                 File.WriteAllText(xml, "<Envelope><MessageBody>");
                 var parser = new XmlParserVFP { cLogFile = files.InDir("out.log") };
 
-                Assert.False(parser.ParseXmlToData(xml, files.InDir("out.txt"), false, false, false, 355));
+                Assert.False(parser.ParseXmlToData(xml, files.InDir("out.txt"), false, false, false, Parser.DelkaRadku));
                 Assert.NotEmpty(parser.cErr);
                 Assert.Contains(parser.cErr, File.ReadAllText(files.InDir("out.log")));
             }
