@@ -54,7 +54,7 @@ namespace Dalberio.Tests
             return Radek(pole.ToArray());
         }
 
-        /// <summary>002's UprNumString: sign and 13 digits in hundredths.</summary>
+        /// <summary>Dalberio.XmlParser's UprNumString: sign and 13 digits in hundredths.</summary>
         private static string Castka(decimal d)
         {
             return (d < 0 ? "-" : "+") + ((long)Math.Abs(d * 100)).ToString("D13");

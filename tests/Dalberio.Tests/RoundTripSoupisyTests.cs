@@ -6,7 +6,7 @@ namespace Dalberio.Tests
 
     /// <summary>
     /// The lists 017-022, the budget reports 055/057, 061, 062 and PKZ 076/108 there and back:
-    /// report XML -> F_Elmelin (002) -> report XML (001).
+    /// report XML -> F_Elmelin (Dalberio.XmlParser) -> report XML (VykazyDataContract).
     /// </summary>
     public class RoundTripSoupisyTests
     {

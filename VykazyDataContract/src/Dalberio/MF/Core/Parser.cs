@@ -7,8 +7,8 @@ using System.Text;
 namespace Dalberio.MF.Core
 {
     /// <summary>
-    /// Reads an F_Elmelin file (fixed-width text in code page 1250, as 002's XmlBase writes it) into
-    /// VetaF records, one record per non-empty line, in file order.
+    /// Reads an F_Elmelin file (fixed-width text in code page 1250, as Dalberio.XmlParser's XmlBase
+    /// writes it) into VetaF records, one record per non-empty line, in file order.
     /// </summary>
     /// <remarks>
     /// Every line is padded to <see cref="DelkaRadku"/> and cut into the columns of the data line;
@@ -17,14 +17,14 @@ namespace Dalberio.MF.Core
     /// same line: on the HLAV line they are the report header, on a data line they are what that line
     /// holds there (the 005 converter reads the decision date of its 0020 line as HDatSest). The
     /// group key of DataQueries.DataFGrupSumMdD covers every column except 44-71, so lines that differ
-    /// only in the amounts (002 continues an amount too big for 13 digits on a copy of the line) are
-    /// summed; Text and the H members overlap the amounts and are not part of the key.
+    /// only in the amounts (Dalberio.XmlParser continues an amount too big for 13 digits on a copy of
+    /// the line) are summed; Text and the H members overlap the amounts and are not part of the key.
     /// Members that no writer and no converter uses (KdtCuc, Zj, KdtKap, Prg2Kap2, SNar, Cprf, DruhRo,
     /// IdentNarok) are empty strings.
     /// </remarks>
     public class Parser
     {
-        /// <summary>Length of a data line (002: liDelkaRadku 355).</summary>
+        /// <summary>Length of a data line (Dalberio.XmlParser: liDelkaRadku 355).</summary>
         public const int DelkaRadku = 355;
 
         private static readonly CultureInfo Invariant = CultureInfo.InvariantCulture;
@@ -101,7 +101,7 @@ namespace Dalberio.MF.Core
                 HDatOd = r.Substring(185, 8),       // 021: DatumOd; PKP1: employee count
                 HDatDo = r.Substring(193, 8),
 
-                // Data line: GetRadekData and the per-report writers of 002.
+                // Data line: GetRadekData and the per-report writers of Dalberio.XmlParser.
                 Ico = r.Substring(0, 8),
                 KdtCuc = string.Empty,
                 PrgKap = r.Substring(8, 6),         // HLAV: entity type (3) + chapter (3)
@@ -161,8 +161,8 @@ namespace Dalberio.MF.Core
             {
                 case "HLAV":   // 44-63 hold the unit ids, not amounts.
                 case "KONT":   // Contact: the converters read name, e-mail and phone at
-                               // UkazatelNazev 35, 75 and 125 (columns 134, 174, 224), where 002
-                               // writes them (XmlBase.cs:711-716).
+                               // UkazatelNazev 35, 75 and 125 (columns 134, 174, 224), where
+                               // Dalberio.XmlParser's XmlBase writes them.
                 case "CMNT":   // No amounts; NactiVykF2 leaves comment lines out.
                     v.Md = 0m;
                     v.Dal = 0m;
@@ -173,7 +173,7 @@ namespace Dalberio.MF.Core
         }
 
         /// <summary>
-        /// Inverse of 002's UpravaRetezce.UprNumString: a sign and 13 digits in hundredths
+        /// Inverse of Dalberio.XmlParser's UpravaRetezce.UprNumString: a sign and 13 digits in hundredths
         /// ("-0000000012345" is -123.45). A value written with a decimal separator is read as written;
         /// blanks and anything else give 0.
         /// </summary>

@@ -248,8 +248,8 @@ namespace Dalberio.MF.Vykazy
                 loISSPXMLDoc.HSender.ICO = loRadekHlav.Ico.Trim();
 
                 // Takes 120 characters from offset 35 of each contact row's UkazatelNazev (columns
-                // 134-253, where 002 writes the contact). Substring throws if that text is shorter
-                // than 155 characters, so every contact row must carry the full-width field.
+                // 134-253, where Dalberio.XmlParser writes the contact). Substring throws if that text
+                // is shorter than 155 characters, so every contact row must carry the full-width field.
                 var loOsobaKontakt = (from DataPol in loSouborF
                                       where DataPol.Kv2.Trim() == "KONT" & DataPol.Kv1.Trim() == loRadekHlav.Kv1.Trim() & DataPol.Ico.Trim() == loRadekHlav.Ico
                                       select DataPol.UkazatelNazev.Substring(35, 120)).ToList();

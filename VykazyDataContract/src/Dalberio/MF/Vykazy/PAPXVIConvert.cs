@@ -79,7 +79,7 @@ namespace Dalberio.MF.Vykazy
                             {
                                 rowElement.PartnerUcetPodrozvahovy.Items.Add(new PartnerNerezidentVycetType() { Value = PapPartAP.Trim() });
                                 // For a country partner, the name is Nastroj2[1] followed by
-                                // UkazatelNazev, where 002 writes it.
+                                // UkazatelNazev, where Dalberio.XmlParser writes it.
                                 rowElement.PartnerUcetPodrozvahovy.Items.Add(new TextType { Value = (lsData[0].Nastroj2.Substring(1, 1) + lsData[0].UkazatelNazev).Trim() });
                             }
 
