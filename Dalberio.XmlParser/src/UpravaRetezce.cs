@@ -277,7 +277,7 @@ namespace Dalberio.XmlParser
         /// "VK". For example "A.I.3" becomes "A1000003" and then "A100VK03", while "CELKEM" gives
         /// "CELKVK00".
         /// </summary>
-        public static string GetCisloRadkuVlasniKapital(string lcCisloCSUIS)
+        public static string GetCisloRadkuVlastniKapital(string lcCisloCSUIS)
         {
             string lcRetVal = "";
 

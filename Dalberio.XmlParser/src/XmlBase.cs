@@ -2652,7 +2652,7 @@ namespace Dalberio.XmlParser
                                             }
                                             if (llOkRadek)
                                             {
-                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, UpravaRetezce.GetCisloRadkuVlasniKapital(dataRow["PolozkaCislo"].ToString()), 24);
+                                                lcOutTextF = buildLineF_Elmelin(lcOutTextF, UpravaRetezce.GetCisloRadkuVlastniKapital(dataRow["PolozkaCislo"].ToString()), 24);
                                             }
                                         }
                                         else

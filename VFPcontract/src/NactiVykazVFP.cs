@@ -290,7 +290,7 @@ namespace VFPcontract
         /// <returns></returns>
         public bool FElmelinToXm6(string KeyFile, string PassZIP, string lcNazevSouboru, string kamUlozit, bool ZachovatXML)
         {
-            string pathTmp = this.CreteTempDir("MUZOXML");
+            string pathTmp = this.CreateTempDir("MUZOXML");
 
             bool ok = this.FElmelinConvertToXml(lcNazevSouboru, pathTmp, false);
             EncodeXmlToXm6 xm6 = new EncodeXmlToXm6();
@@ -320,7 +320,7 @@ namespace VFPcontract
             
         public bool XmlToXm6(string KeyFile, string PassZIP, string lcNazevSouboru, string kamUlozit)
         {
-            string pathTmp = this.CreteTempDir("MUZOXML");
+            string pathTmp = this.CreateTempDir("MUZOXML");
             
             EncodeXmlToXm6 xm6 = new EncodeXmlToXm6();
             System.IO.FileInfo fnam = new System.IO.FileInfo(lcNazevSouboru);
@@ -495,12 +495,12 @@ namespace VFPcontract
 
             // Read the file that has been encrypted using vb.net
             string encr = System.IO.File.ReadAllText(Xm6File);
-            byte[] encrytedBytes = System.Convert.FromBase64String(encr);
+            byte[] encryptedBytes = System.Convert.FromBase64String(encr);
 
             byte[] decryptedBytes;
             using (System.Security.Cryptography.ICryptoTransform decryptor = myRijndael.CreateDecryptor())
             {
-                decryptedBytes = decryptor.TransformFinalBlock(encrytedBytes, 0, encrytedBytes.Length);
+                decryptedBytes = decryptor.TransformFinalBlock(encryptedBytes, 0, encryptedBytes.Length);
             }
             System.IO.File.WriteAllBytes(XmlFile, decryptedBytes);
 
@@ -528,7 +528,7 @@ namespace VFPcontract
             adresarFirem.PhoneNumber2 = this.PhoneNumber2;
             adresarFirem.PhoneNumberF = this.PhoneNumberFax;
             adresarFirem.PhoneNumberM = this.PhoneNumberMobil;
-            adresarFirem.CertificatedId = string.Empty;
+            adresarFirem.CertificateId = string.Empty;
             adresarFirem.UserName = string.Empty;
             return adresarFirem;
         }
@@ -554,7 +554,7 @@ namespace VFPcontract
             return ret;
         }
 
-        private string CreteTempDir(string Prefix)
+        private string CreateTempDir(string Prefix)
         {
             string TempPath = System.IO.Path.GetTempPath();
             string Tmpname;

@@ -12,10 +12,10 @@ namespace Dalberio.MF.Core
         public string PhoneNumber2 { get; set; }
         public string PhoneNumberF { get; set; }
         public string PhoneNumberM { get; set; }
-        public string CertificatedId { get; set; }
+        public string CertificateId { get; set; }
         public string UserName { get; set; }
         public string Method { get; set; }
-        public string Indentification { get; set; }
+        public string Identification { get; set; }
         public string Password { get; set; }
         public string ICO { get; set; }
         public string SubjectName { get; set; }

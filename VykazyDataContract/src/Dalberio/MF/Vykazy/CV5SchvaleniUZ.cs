@@ -396,7 +396,7 @@ namespace Dalberio.MF.Vykazy
 
             return lcMime;
         }
-        internal string SerializeSchavaleniUZ(SchvalovaniUZ loDataSerialize)
+        internal string SerializeSchvaleniUZ(SchvalovaniUZ loDataSerialize)
         {
             var loCp = new ConvertCodePage();
             try

@@ -243,12 +243,12 @@ namespace Dalberio.MF.Vykazy
             // row. Duplicate records are merged here, and their texts are joined below.
             var laDataHlavicek = lsDataF.GroupBy(DataZadankaHla => DataZadankaHla.PopisPol.Substring(3, 12).Trim() + "/" + DataZadankaHla.PopisPol.Substring(15, 12).Trim()).Select(g=>g.Key).ToList();
             
-            foreach (var lcIndentifikace in laDataHlavicek)
+            foreach (var lcIdentifikace in laDataHlavicek)
             {
                 var laRadekRozsireni = new VykazPKZVykazRadek()
                 {
-                    RadekIdentifikace = new RadekIdentifikaceType { Value = lcIndentifikace.Substring(lcIndentifikace.IndexOf("/")+1,lcIndentifikace.Length-(lcIndentifikace.IndexOf("/")+1)) },
-                    Vysvetleni = new TextType { Value = NaplnText(lsDataF.Where(DataText => DataText.PopisPol.Substring(3, 12).Trim() + "/" + DataText.PopisPol.Substring(15, 12).Trim() == lcIndentifikace).OrderBy(DataText=>DataText.Poradi).ToList()).Trim() }
+                    RadekIdentifikace = new RadekIdentifikaceType { Value = lcIdentifikace.Substring(lcIdentifikace.IndexOf("/")+1,lcIdentifikace.Length-(lcIdentifikace.IndexOf("/")+1)) },
+                    Vysvetleni = new TextType { Value = NaplnText(lsDataF.Where(DataText => DataText.PopisPol.Substring(3, 12).Trim() + "/" + DataText.PopisPol.Substring(15, 12).Trim() == lcIdentifikace).OrderBy(DataText=>DataText.Poradi).ToList()).Trim() }
                 };
                 laDataRadek.Add(laRadekRozsireni);
             }

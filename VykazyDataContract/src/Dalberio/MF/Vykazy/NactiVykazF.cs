@@ -142,7 +142,7 @@ namespace Dalberio.MF.Vykazy
             {
                 HDateTimeCreated = Convert.ToDateTime("01.01.2010"),
                 HMethod = adresarFirem.Method,
-                HIdentification = adresarFirem.Indentification,
+                HIdentification = adresarFirem.Identification,
                 HPassword = adresarFirem.Password,
                 HReferenceTransactionId = "TR1",
                 HTransactionId = "T1",
@@ -161,7 +161,7 @@ namespace Dalberio.MF.Vykazy
                 },
                 HSender = new IISSPHlaSubject()
                 {
-                    CertificateId = adresarFirem.CertificatedId,
+                    CertificateId = adresarFirem.CertificateId,
                     Email = adresarFirem.Email,
                     FaxTelefons = new string[]{
                         adresarFirem.PhoneNumber,
@@ -231,13 +231,13 @@ namespace Dalberio.MF.Vykazy
                     loISSPXMLDoc.HTransactionId = loIHlVykaz.GuId.Trim();
                 }
 
-                var loInfomixInfo = new InformixInfo();
-                loInfomixInfo.GuidID = loIHlVykaz.GuId;
-                loInfomixInfo.TransactionID = loISSPXMLDoc.HTransactionId;
-                loInfomixInfo.PersonalID = adresarFirem.PersonalID;
-                loInfomixInfo.ICO = adresarFirem.ICO;
+                var loInformixInfo = new InformixInfo();
+                loInformixInfo.GuidID = loIHlVykaz.GuId;
+                loInformixInfo.TransactionID = loISSPXMLDoc.HTransactionId;
+                loInformixInfo.PersonalID = adresarFirem.PersonalID;
+                loInformixInfo.ICO = adresarFirem.ICO;
 
-                InformixData.Add(loInfomixInfo);
+                InformixData.Add(loInformixInfo);
                 OnPropertyChanged(loISSPXMLDoc.HTransactionId);
 
                 // Sender identity comes from the report header rather than from adresarFirem. This

@@ -65,7 +65,7 @@ namespace Dalberio.MF.Vykazy
     /// appear in the output, because the same object is referenced. A NewVykaz call made afterwards
     /// does not change the envelope.
     /// </summary>
-    public void CreateEnvelope(string ico, string nazevOrganziace, string personId, string personName, string email, string telefon)
+    public void CreateEnvelope(string ico, string nazevOrganizace, string personId, string personName, string email, string telefon)
     {
       soap = new IISSPSoapXML();
 
@@ -79,7 +79,7 @@ namespace Dalberio.MF.Vykazy
       // envelope is assigned.
       sender.ICO = ico.Trim();
       sender.SubjectId = "";
-      sender.SubjectName = nazevOrganziace.Trim();
+      sender.SubjectName = nazevOrganizace.Trim();
       sender.PersonName = personName.Trim();
       sender.Email = email.Trim();
       sender.PersonId = personId.Trim();
@@ -266,10 +266,10 @@ namespace Dalberio.MF.Vykazy
           break;
       }
     }
-    public void PKP1FillHlavicka(int pocetZamestnacu, Boolean zaverkaUcetniKonsolidovana)
+    public void PKP1FillHlavicka(int pocetZamestnancu, Boolean zaverkaUcetniKonsolidovana)
     {
       var pv = ((VykazyDataContract.VykazPKPCast1)vykaz);
-      pv.PocetZamestnancu = new VykazyDataContract.PocetType { Value = pocetZamestnacu.ToString() };
+      pv.PocetZamestnancu = new VykazyDataContract.PocetType { Value = pocetZamestnancu.ToString() };
       pv.ZaverkaUcetniKonsolidovana = new VykazyDataContract.IndikatorXmlType { Value = zaverkaUcetniKonsolidovana };
     }
     private void addRadekPkp1(string vykazKod, string polozka, decimal brutto, decimal korekce, decimal netto, decimal minule)
@@ -285,7 +285,7 @@ namespace Dalberio.MF.Vykazy
       };
       ((VykazyDataContract.VykazPKPCast1)vykaz).Cast1.Add(addRadek);
     }
-    private void addRadekPkp3(string vykazKod, string polozka, string partnerIco, string partnerZeme, string partnerNazev, decimal brutto, decimal opranebezne, decimal opravneminule)
+    private void addRadekPkp3(string vykazKod, string polozka, string partnerIco, string partnerZeme, string partnerNazev, decimal brutto, decimal opravneBezne, decimal opravneMinule)
     {
       var addRadek = new VykazyDataContract.Cast3RadekType
       {
@@ -293,8 +293,8 @@ namespace Dalberio.MF.Vykazy
         PolozkaCislo = new VykazyDataContract.PolozkaPKPType { Value = polozka.Trim() },
         Partner = new VykazyDataContract.PartnerIdentifikaceType(),
         CastkaBrutto = new VykazyDataContract.FinancniCastkaType { Value = FormatFunctions.dec(brutto, 2) },
-        PolozkyOpravneObdobiBezne = new VykazyDataContract.FinancniCastkaType { Value = FormatFunctions.dec(opranebezne, 2) },
-        PolozkyOpravneObdobiPredchazejici = new VykazyDataContract.FinancniCastkaType { Value = FormatFunctions.dec(opravneminule, 2) },
+        PolozkyOpravneObdobiBezne = new VykazyDataContract.FinancniCastkaType { Value = FormatFunctions.dec(opravneBezne, 2) },
+        PolozkyOpravneObdobiPredchazejici = new VykazyDataContract.FinancniCastkaType { Value = FormatFunctions.dec(opravneMinule, 2) },
       };
       addRadek.Partner.Items = new List<object>();
       // A row with no partner ICO identifies the partner by country and name, so both must then be

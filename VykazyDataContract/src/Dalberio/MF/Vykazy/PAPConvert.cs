@@ -57,21 +57,21 @@ namespace Dalberio.MF.Vykazy
                     };
                     // All records in this list share the same trimmed IdUk, so this sort keeps
                     // their input order and does not order them by column.
-                    List<VetaF> llPolozkaSlupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr=>rr.IdUk).ToList();
-                    foreach (VetaF loPolozkaSlupec in llPolozkaSlupec)
+                    List<VetaF> lsPolozkaSloupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr=>rr.IdUk).ToList();
+                    foreach (VetaF loPolozkaSloupec in lsPolozkaSloupec)
                     {
                         decimal lcCastka = new decimal(0.0);
                             // Column "03" is reported as Dal minus Md, all other columns as Md
                             // minus Dal. For example, Md 120 and Dal 20.5 give 99.5 in column "01"
                             // and -99.5 in column "03".
-                            lcCastka = loPolozkaSlupec.Sloupec.Trim() == "03" ? loPolozkaSlupec.Dal - loPolozkaSlupec.Md : loPolozkaSlupec.Md - loPolozkaSlupec.Dal;
+                            lcCastka = loPolozkaSloupec.Sloupec.Trim() == "03" ? loPolozkaSloupec.Dal - loPolozkaSloupec.Md : loPolozkaSloupec.Md - loPolozkaSloupec.Dal;
                             // Rounds to two decimal places before storing, so each column holds a
                             // rounded amount.
                             lcCastka= FormatFunctions.dec(lcCastka, 2);
                             // When several records of one item share a column, each overwrites the
                             // previous one, so only the last in list order stays. Amounts are not
                             // summed. Column codes other than "01" to "04" are dropped silently.
-                            switch (loPolozkaSlupec.Sloupec.Trim())
+                            switch (loPolozkaSloupec.Sloupec.Trim())
                             {
                                 case "01":
                                     loPolozka.Sloupec01 = new VykazyDataContract.FinancniCastkaType() { Value = lcCastka };
@@ -112,17 +112,17 @@ namespace Dalberio.MF.Vykazy
                         Sloupec05 = new VykazyDataContract.FinancniCastkaType() { Value = 0 },
                         Sloupec06 = new VykazyDataContract.FinancniCastkaType() { Value = 0 },
                     };
-                    List<VetaF> llPolozkaSlupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
-                    foreach (VetaF loPolozkaSlupec in llPolozkaSlupec)
+                    List<VetaF> lsPolozkaSloupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
+                    foreach (VetaF loPolozkaSloupec in lsPolozkaSloupec)
                     {
                         decimal lcCastka = new decimal(0.0);
                         // This section reports Md alone, so Dal is never used here, whatever the
                         // column.
-                        lcCastka = loPolozkaSlupec.Md;
+                        lcCastka = loPolozkaSloupec.Md;
                         lcCastka = FormatFunctions.dec(lcCastka, 2);
                         // Only columns "05" and "06" are kept. A repeated column overwrites the
                         // earlier value instead of adding to it.
-                        switch (loPolozkaSlupec.Sloupec.Trim())
+                        switch (loPolozkaSloupec.Sloupec.Trim())
                         {
                             case "05":
                                 loPolozka.Sloupec05 = new VykazyDataContract.FinancniCastkaType() { Value = lcCastka };
@@ -152,14 +152,14 @@ namespace Dalberio.MF.Vykazy
                         Sloupec05 = new VykazyDataContract.FinancniCastkaType() { Value = 0 },
                         Sloupec06 = new VykazyDataContract.FinancniCastkaType() { Value = 0 },
                     };
-                    List<VetaF> llPolozkaSlupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
-                    foreach (VetaF loPolozkaSlupec in llPolozkaSlupec)
+                    List<VetaF> lsPolozkaSloupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
+                    foreach (VetaF loPolozkaSloupec in lsPolozkaSloupec)
                     {
                         decimal lcCastka = new decimal(0.0);
                         // As in section 2, only Md is reported and Dal is ignored.
-                        lcCastka = loPolozkaSlupec.Md;
+                        lcCastka = loPolozkaSloupec.Md;
                         lcCastka = FormatFunctions.dec(lcCastka, 2);
-                        switch (loPolozkaSlupec.Sloupec.Trim())
+                        switch (loPolozkaSloupec.Sloupec.Trim())
                         {
                             case "05":
                                 loPolozka.Sloupec05 = new VykazyDataContract.FinancniCastkaType() { Value = lcCastka };
@@ -185,8 +185,8 @@ namespace Dalberio.MF.Vykazy
                 {
                     // Records are grouped by trimmed item number and stay in input order within
                     // the item, so rows come out in that order.
-                    List<VetaF> llPolozkaSlupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
-                    foreach (VetaF loPolozkaSlupec in llPolozkaSlupec)
+                    List<VetaF> lsPolozkaSloupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
+                    foreach (VetaF loPolozkaSloupec in lsPolozkaSloupec)
                     {
                         
                         // Unlike sections 1 to 3, this section writes one row per record, not per
@@ -200,14 +200,14 @@ namespace Dalberio.MF.Vykazy
                         // A column code found in this list is reported as Dal minus Md, any other
                         // code as Md minus Dal. For example, Md 100 and Dal 250 give 150 for code
                         // 451 and -150 for a code not in the list.
-                        lcCastka = "451,458,459,460,461,463,467,469,470,483".IndexOf(loPolozkaSlupec.Sloupec.Trim()) >= 0
-                                    ? loPolozkaSlupec.Dal - loPolozkaSlupec.Md
-                                    : loPolozkaSlupec.Md - loPolozkaSlupec.Dal;
+                        lcCastka = "451,458,459,460,461,463,467,469,470,483".IndexOf(loPolozkaSloupec.Sloupec.Trim()) >= 0
+                                    ? loPolozkaSloupec.Dal - loPolozkaSloupec.Md
+                                    : loPolozkaSloupec.Md - loPolozkaSloupec.Dal;
                        
                         // Rounding happens after the sign is chosen, so the stored amount is the
                         // rounded signed difference.
                         lcCastka = FormatFunctions.dec(lcCastka, 2);
-                        loPolozka.ZmenaTyp = new VykazyDataContract.ZmenaTypType2() { Value = loPolozkaSlupec.Sloupec.Trim() };
+                        loPolozka.ZmenaTyp = new VykazyDataContract.ZmenaTypType2() { Value = loPolozkaSloupec.Sloupec.Trim() };
                         loPolozka.Castka = new VykazyDataContract.FinancniCastkaType() { Value = lcCastka };
                         loReturn.Add(loPolozka);
                     }
@@ -226,8 +226,8 @@ namespace Dalberio.MF.Vykazy
                 List<string> lsPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
                 foreach (string lcPolozka in lsPolozky)
                 {
-                    List<VetaF> llPolozkaSlupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
-                    foreach (VetaF loPolozkaSlupec in llPolozkaSlupec)
+                    List<VetaF> lsPolozkaSloupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
+                    foreach (VetaF loPolozkaSloupec in lsPolozkaSloupec)
                     {
                         
                         VykazyDataContract.Cast5RadekType loPolozka = new VykazyDataContract.Cast5RadekType()
@@ -237,12 +237,12 @@ namespace Dalberio.MF.Vykazy
                         decimal lcCastka = new decimal(0.0);
                         // Same rule as section 4 with this section's own list of codes that are
                         // read as Dal minus Md.
-                        lcCastka = "551,558,559,561,567,569,570,583,584".IndexOf(loPolozkaSlupec.Sloupec.Trim()) >= 0
-                                   ? loPolozkaSlupec.Dal - loPolozkaSlupec.Md
-                                   : loPolozkaSlupec.Md - loPolozkaSlupec.Dal;
+                        lcCastka = "551,558,559,561,567,569,570,583,584".IndexOf(loPolozkaSloupec.Sloupec.Trim()) >= 0
+                                   ? loPolozkaSloupec.Dal - loPolozkaSloupec.Md
+                                   : loPolozkaSloupec.Md - loPolozkaSloupec.Dal;
                         
                         lcCastka = FormatFunctions.dec(lcCastka, 2);
-                        loPolozka.ZmenaTyp = new VykazyDataContract.ZmenaTypType2() { Value = loPolozkaSlupec.Sloupec.Trim() };
+                        loPolozka.ZmenaTyp = new VykazyDataContract.ZmenaTypType2() { Value = loPolozkaSloupec.Sloupec.Trim() };
                         loPolozka.Castka = new VykazyDataContract.FinancniCastkaType() { Value = lcCastka };
                         loReturn.Add(loPolozka);
                     }
@@ -259,8 +259,8 @@ namespace Dalberio.MF.Vykazy
                 List<string> lsPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
                 foreach (string lcPolozka in lsPolozky)
                 {
-                    List<VetaF> llPolozkaSlupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
-                    foreach (VetaF loPolozkaSlupec in llPolozkaSlupec)
+                    List<VetaF> lsPolozkaSloupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
+                    foreach (VetaF loPolozkaSloupec in lsPolozkaSloupec)
                     {
                         
                         VykazyDataContract.Cast6RadekType loPolozka = new VykazyDataContract.Cast6RadekType()
@@ -270,12 +270,12 @@ namespace Dalberio.MF.Vykazy
                         decimal lcCastka = new decimal(0.0);
                         // Codes in this list give Dal minus Md, the rest Md minus Dal. The list is
                         // not in numeric order, which does not matter for a substring search.
-                        lcCastka = "651,656,657,659,658,663,664,665,666,667,669,670,683".IndexOf(loPolozkaSlupec.Sloupec.Trim()) >= 0
-                                   ? loPolozkaSlupec.Dal - loPolozkaSlupec.Md
-                                   : loPolozkaSlupec.Md - loPolozkaSlupec.Dal;
+                        lcCastka = "651,656,657,659,658,663,664,665,666,667,669,670,683".IndexOf(loPolozkaSloupec.Sloupec.Trim()) >= 0
+                                   ? loPolozkaSloupec.Dal - loPolozkaSloupec.Md
+                                   : loPolozkaSloupec.Md - loPolozkaSloupec.Dal;
                         
                         lcCastka = FormatFunctions.dec(lcCastka, 2);
-                        loPolozka.ZmenaTyp = new VykazyDataContract.ZmenaTypType2() { Value = loPolozkaSlupec.Sloupec.Trim() };
+                        loPolozka.ZmenaTyp = new VykazyDataContract.ZmenaTypType2() { Value = loPolozkaSloupec.Sloupec.Trim() };
                         loPolozka.Castka = new VykazyDataContract.FinancniCastkaType() { Value = lcCastka };
                         loReturn.Add(loPolozka);
                     }
@@ -292,8 +292,8 @@ namespace Dalberio.MF.Vykazy
                 List<string> lsPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
                 foreach (string lcPolozka in lsPolozky)
                 {
-                    List<VetaF> llPolozkaSlupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
-                    foreach (VetaF loPolozkaSlupec in llPolozkaSlupec)
+                    List<VetaF> lsPolozkaSloupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
+                    foreach (VetaF loPolozkaSloupec in lsPolozkaSloupec)
                     {
                         
                         VykazyDataContract.Cast7RadekType loPolozka = new VykazyDataContract.Cast7RadekType()
@@ -302,12 +302,12 @@ namespace Dalberio.MF.Vykazy
                         };
                         decimal lcCastka = new decimal(0.0);
                         // Same sign rule as section 4, using this section's list.
-                        lcCastka = "751,758,759,764,765,769,770,783".IndexOf(loPolozkaSlupec.Sloupec.Trim()) >= 0
-                                   ? loPolozkaSlupec.Dal - loPolozkaSlupec.Md
-                                   : loPolozkaSlupec.Md - loPolozkaSlupec.Dal;
+                        lcCastka = "751,758,759,764,765,769,770,783".IndexOf(loPolozkaSloupec.Sloupec.Trim()) >= 0
+                                   ? loPolozkaSloupec.Dal - loPolozkaSloupec.Md
+                                   : loPolozkaSloupec.Md - loPolozkaSloupec.Dal;
                         
                         lcCastka = FormatFunctions.dec(lcCastka, 2);
-                        loPolozka.ZmenaTyp = new VykazyDataContract.ZmenaTypType2() { Value = loPolozkaSlupec.Sloupec.Trim() };
+                        loPolozka.ZmenaTyp = new VykazyDataContract.ZmenaTypType2() { Value = loPolozkaSloupec.Sloupec.Trim() };
                         loPolozka.Castka = new VykazyDataContract.FinancniCastkaType() { Value = lcCastka };
                         loReturn.Add(loPolozka);
                     }
@@ -324,8 +324,8 @@ namespace Dalberio.MF.Vykazy
                 List<string> lsPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
                 foreach (string lcPolozka in lsPolozky)
                 {
-                    List<VetaF> llPolozkaSlupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
-                    foreach (VetaF loPolozkaSlupec in llPolozkaSlupec)
+                    List<VetaF> lsPolozkaSloupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
+                    foreach (VetaF loPolozkaSloupec in lsPolozkaSloupec)
                     {
                         
                         VykazyDataContract.Cast8RadekType loPolozka = new VykazyDataContract.Cast8RadekType()
@@ -334,12 +334,12 @@ namespace Dalberio.MF.Vykazy
                         };
                         decimal lcCastka = new decimal(0.0);
                         // Same sign rule as section 4, using this section's list.
-                        lcCastka = "851,857,858,859,860,863,864,865,866,867,869,870,882,883".IndexOf(loPolozkaSlupec.Sloupec.Trim()) >= 0
-                                   ? loPolozkaSlupec.Dal - loPolozkaSlupec.Md
-                                   : loPolozkaSlupec.Md - loPolozkaSlupec.Dal;
+                        lcCastka = "851,857,858,859,860,863,864,865,866,867,869,870,882,883".IndexOf(loPolozkaSloupec.Sloupec.Trim()) >= 0
+                                   ? loPolozkaSloupec.Dal - loPolozkaSloupec.Md
+                                   : loPolozkaSloupec.Md - loPolozkaSloupec.Dal;
                         
                         lcCastka = FormatFunctions.dec(lcCastka, 2);
-                        loPolozka.ZmenaTyp = new VykazyDataContract.ZmenaTypType2() { Value = loPolozkaSlupec.Sloupec.Trim() };
+                        loPolozka.ZmenaTyp = new VykazyDataContract.ZmenaTypType2() { Value = loPolozkaSloupec.Sloupec.Trim() };
                         loPolozka.Castka = new VykazyDataContract.FinancniCastkaType() { Value = lcCastka };
                         loReturn.Add(loPolozka);
                     }
@@ -356,8 +356,8 @@ namespace Dalberio.MF.Vykazy
                 List<string> lsPolozky = lsFData.GroupBy(rr => rr.IdUk.Trim()).Select(g => g.Key).ToList();
                 foreach (string lcPolozka in lsPolozky)
                 {
-                    List<VetaF> llPolozkaSlupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
-                    foreach (VetaF loPolozkaSlupec in llPolozkaSlupec)
+                    List<VetaF> lsPolozkaSloupec = lsFData.Where(rr => rr.IdUk.Trim() == lcPolozka).OrderBy(rr => rr.IdUk).ToList();
+                    foreach (VetaF loPolozkaSloupec in lsPolozkaSloupec)
                     {
                         
                         VykazyDataContract.Cast9RadekType loPolozka = new VykazyDataContract.Cast9RadekType()
@@ -366,12 +366,12 @@ namespace Dalberio.MF.Vykazy
                         };
                         decimal lcCastka = new decimal(0.0);
                         // Same sign rule as section 4, using this section's list.
-                        lcCastka = "958,959,968,969,970,983".IndexOf(loPolozkaSlupec.Sloupec.Trim()) >= 0
-                                   ? loPolozkaSlupec.Dal - loPolozkaSlupec.Md
-                                   : loPolozkaSlupec.Md - loPolozkaSlupec.Dal;
+                        lcCastka = "958,959,968,969,970,983".IndexOf(loPolozkaSloupec.Sloupec.Trim()) >= 0
+                                   ? loPolozkaSloupec.Dal - loPolozkaSloupec.Md
+                                   : loPolozkaSloupec.Md - loPolozkaSloupec.Dal;
                         
                         lcCastka = FormatFunctions.dec(lcCastka, 2);
-                        loPolozka.ZmenaTyp = new VykazyDataContract.ZmenaTypType2() { Value = loPolozkaSlupec.Sloupec.Trim() };
+                        loPolozka.ZmenaTyp = new VykazyDataContract.ZmenaTypType2() { Value = loPolozkaSloupec.Sloupec.Trim() };
                         loPolozka.Castka = new VykazyDataContract.FinancniCastkaType() { Value = lcCastka };
                         loReturn.Add(loPolozka);
                     }
