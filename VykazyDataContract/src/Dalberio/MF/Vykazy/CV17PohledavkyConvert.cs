@@ -42,12 +42,8 @@ namespace Dalberio.MF.Vykazy
             List<PohledavkySoupisVykazRadek> loVykazRadky = new List<PohledavkySoupisVykazRadek>();
             foreach (VetaF lsDataFVeta in lsDataF)
             {
-                // The 1.2m start value is overwritten on the next line and never reaches the
-                // output.
-                decimal lnMd = 1.2m;
-                lnMd = lsDataFVeta.Md;
-                decimal lnDal = 1.2m;
-                lnDal = lsDataFVeta.Dal;
+                decimal lnMd = lsDataFVeta.Md;
+                decimal lnDal = lsDataFVeta.Dal;
                 PohledavkySoupisVykazRadek loVykazRadek = new PohledavkySoupisVykazRadek
                 {
                     UcetSynteticky = new UcetSyntetickyCisloType

@@ -40,11 +40,8 @@ namespace Dalberio.MF.Vykazy
             List<ZavazkySoupisVykazRadek> loVykazRadky = new List<ZavazkySoupisVykazRadek>();
             foreach (VetaF lsDataFVeta in lsDataF)
             {
-                // The 1.2m start value is overwritten right away and never takes effect.
-                decimal lnMd = 1.2m;
-                lnMd = lsDataFVeta.Md;
-                decimal lnDal = 1.2m;
-                lnDal = lsDataFVeta.Dal;
+                decimal lnMd = lsDataFVeta.Md;
+                decimal lnDal = lsDataFVeta.Dal;
                 ZavazkySoupisVykazRadek loVykazRadek = new ZavazkySoupisVykazRadek
                 {
                     UcetSynteticky = new UcetSyntetickyCisloType

@@ -35,11 +35,8 @@ namespace Dalberio.MF.Vykazy
             List<PohledavkyPodmineneSoupisVykazRadek> loVykazRadky = new List<PohledavkyPodmineneSoupisVykazRadek>();
             foreach (VetaF lsDataFVeta in lsDataF)
             {
-                // The 1.2m start values are overwritten on the next line and are never used.
-                decimal lnMd = 1.2m;
-                lnMd = lsDataFVeta.Md;
-                decimal lnDal = 1.2m;
-                lnDal = lsDataFVeta.Dal;
+                decimal lnMd = lsDataFVeta.Md;
+                decimal lnDal = lsDataFVeta.Dal;
                 PohledavkyPodmineneSoupisVykazRadek loVykazRadek = new PohledavkyPodmineneSoupisVykazRadek
                 {
                     UcetPodrozvahovy = new UcetSyntetickyCisloType

@@ -35,11 +35,8 @@ namespace Dalberio.MF.Vykazy
             List<ZavazkyPodmineneSoupisVykazRadek> loVykazRadky = new List<ZavazkyPodmineneSoupisVykazRadek>();
             foreach (VetaF lsDataFVeta in lsDataF)
             {
-                // The 1.2m start values are overwritten right away and never take effect.
-                decimal lnMd = 1.2m;
-                lnMd = lsDataFVeta.Md;
-                decimal lnDal = 1.2m;
-                lnDal = lsDataFVeta.Dal;
+                decimal lnMd = lsDataFVeta.Md;
+                decimal lnDal = lsDataFVeta.Dal;
                 ZavazkyPodmineneSoupisVykazRadek loVykazRadek = new ZavazkyPodmineneSoupisVykazRadek
                 {
                     UcetPodrozvahovy = new UcetSyntetickyCisloType

@@ -103,9 +103,8 @@ namespace Dalberio.MF.Vykazy
                     // budget after changes. Any other character leaves the row's amounts
                     // untouched.
                     string lcCastka = lrVeta.Kv2.Substring(3, 1);
-                    decimal lnCastka = 1.2M;
                     // Only the Md amount is used.
-                    lnCastka = lrVeta.Md;
+                    decimal lnCastka = lrVeta.Md;
                     lnCastka = FormatFunctions.dec(lnCastka, 2);
                     switch (lcCastka) // Příznak
                     {
@@ -184,8 +183,7 @@ namespace Dalberio.MF.Vykazy
                 foreach (VetaF lrVeta in lsDataKeys)
                 {
                     string lcCastka = lrVeta.Kv2.Substring(3, 1);
-                    decimal lnCastka = 1.2M;
-                    lnCastka = lrVeta.Md;
+                    decimal lnCastka = lrVeta.Md;
                     lnCastka = FormatFunctions.dec(lnCastka, 2);
                     switch (lcCastka) // Příznak
                     {
@@ -250,8 +248,7 @@ namespace Dalberio.MF.Vykazy
                 foreach (VetaF lrVeta in lsDataKeys)
                 {
                     string lcCastka = lrVeta.Kv2.Substring(3, 1);
-                    decimal lnCastka = 1.2M;
-                    lnCastka = lrVeta.Md;
+                    decimal lnCastka = lrVeta.Md;
                     lnCastka = FormatFunctions.dec(lnCastka, 2);
                     switch (lcCastka) // Příznak
                     {
@@ -310,8 +307,7 @@ namespace Dalberio.MF.Vykazy
                 foreach (VetaF lrVeta in lsDataKeys)
                 {
                     string lcCastka = lrVeta.Kv2.Substring(3, 1);
-                    decimal lnCastka = 1.2M;
-                    lnCastka = lrVeta.Md;
+                    decimal lnCastka = lrVeta.Md;
                     lnCastka = FormatFunctions.dec(lnCastka, 2);
                     switch (lcCastka) // Příznak
                     {
@@ -346,7 +342,6 @@ namespace Dalberio.MF.Vykazy
             foreach (VetaF lrVeta in lsData)
             {
                 lcCastka = lrVeta.Kv2.Substring(3, 1);
-                lnCastka = 1.2M;
                 lnCastka = lrVeta.Md;
                 lnCastka = FormatFunctions.dec(lnCastka, 2);
 

@@ -64,7 +64,6 @@ namespace Dalberio.MF.Vykazy
                 };
                 foreach (var llVeta in llList)
                 {
-                    lnCastka = 1.2M;
                     lnCastka = llVeta.Md;
 
                     // The column code is the first two characters of Sloupec. Codes outside "01"
