@@ -47,10 +47,6 @@ namespace Dalberio.MF.Vykazy
                     {
                         Value = lsDataFVeta.PartnerIc.Trim()
                     },
-                    SplatnostPredpokladanaDatum = new DatumXMLOmezenyRozsahType
-                    {
-                        Value = FormatFunctions.DateFToDateXml(lsDataFVeta.SplDatum.Trim())
-                    },
                     Castka = new FinancniCastkaKladnaType
                     {
                         Value = FormatFunctions.dec(lnMd, 2)
@@ -63,8 +59,6 @@ namespace Dalberio.MF.Vykazy
                     {
                         Value = datValue
                     };
-                else
-                    loVykazRadek.SplatnostPredpokladanaDatum = null;
 
                 // Trim() throws on a null Cinnost; a blank value leaves the element out.
                 if (!string.IsNullOrEmpty(lsDataFVeta.Cinnost.Trim()))

@@ -47,26 +47,20 @@ namespace Dalberio.MF.Vykazy
                     {
                         Value = lsDataFVeta.PartnerIc.Trim()
                     },
-                    SplatnostPredpokladanaDatum = new DatumXMLOmezenyRozsahType
-                    {
-                        Value = FormatFunctions.DateFToDateXml(lsDataFVeta.SplDatum.Trim())
-                    },
                     Castka = new FinancniCastkaKladnaType
                     {
                         Value = FormatFunctions.dec(lnMd, 2)
                     }
                 };
 
-                // The date is converted a second time here; a valid one replaces the value set
-                // above with an equal one, and one that does not convert leaves the element out.
+                // A date that does not convert comes back as DateTime.MinValue, and then
+                // SplatnostPredpokladanaDatum stays null so the element is left out of the XML.
                 DateTime datValue = FormatFunctions.DateFToDateXml(lsDataFVeta.SplDatum.Trim());
                 if (!datValue.Equals(DateTime.MinValue))
                     loVykazRadek.SplatnostPredpokladanaDatum = new DatumXMLOmezenyRozsahType
                     {
                         Value = datValue
                     };
-                else
-                    loVykazRadek.SplatnostPredpokladanaDatum = null;
 
                 // Trim() throws on a null Cinnost or Titul; a blank value leaves the element out.
                 if (!string.IsNullOrEmpty(lsDataFVeta.Cinnost.Trim()))
