@@ -420,8 +420,8 @@ namespace Dalberio.XmlParser
             }
 
         /// <summary>
-        /// Part II follows the same rule with codes 01 to 12. UcastMajetkovaZmenaDatum also goes
-        /// through the number formatter rather than the date converter.
+        /// Part II follows the same rule with codes 01 to 12. UcastMajetkovaZmenaDatum goes through
+        /// the date converter to position 80, as the change date of PAP part XIV does.
         /// </summary>
         private string getPKPIIRadek(string radekF_ELMELIN, string radek, int col, DataColumn dc)
             {
@@ -495,7 +495,7 @@ namespace Dalberio.XmlParser
                 case "UcastMajetkovaZmenaDatum":
                     if(!String.IsNullOrEmpty(radek))
                         {
-                        radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.UprNumString(radek, noPoint, "Md"), 44);
+                        radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, UpravaRetezce.XMLDateToFDate(radek.Trim()), 80);
                         radekF_ELMELIN = buildLineF_Elmelin(radekF_ELMELIN, "09", 36);
                         llOkRadek = true;
                         }

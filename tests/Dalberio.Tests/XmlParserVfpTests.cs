@@ -16,7 +16,7 @@ namespace Dalberio.Tests
             var parser = new XmlParserVFP();
             string outFile = files.InDir("out.txt");
             parser.cLogFile = files.InDir("out.log");
-            Assert.True(parser.ParseXmlToData(TestFiles.Data(xml), outFile, false, false, false, Parser.DelkaRadku), parser.cErr);
+            Assert.True(parser.ParseXmlToData(File.Exists(xml) ? xml : TestFiles.Data(xml), outFile, false, false, false, Parser.DelkaRadku), parser.cErr);
             return File.ReadAllLines(outFile, TestFiles.Cp1250);
         }
 
@@ -58,6 +58,22 @@ namespace Dalberio.Tests
                 Assert.Equal(new[] { "0010HVA2000301", "0010HVA2000302", "0010HVB1001201" }, data.Select(l => l.Substring(24, 14)));
                 Assert.Equal(new[] { "+0000000025040", "+0000000010000", "+0000000001200" }, data.Select(l => l.Substring(44, 14)));
                 Assert.All(data, l => Assert.Equal("8873", l.Substring(20, 4)));
+            }
+        }
+
+        [Fact]
+        public void PkpPart2WritesTheChangeDateAsADate()
+        {
+            using (var files = new TestFiles())
+            {
+                string xml = files.InDir("pkp2.xml");
+                File.WriteAllText(xml, RoundTrip.Envelope("071", "<VykazPKPCast2 xmlns=\"urn:cz:isvs:micr:schemas:PKP:Cast2:v1\">" + RoundTrip.Hlavicka
+                    + "<Cast2><Radek><Partner><PartnerIC>00023456</PartnerIC></Partner><UcastMajetkovaZmenaDatum>2025-06-30</UcastMajetkovaZmenaDatum>"
+                    + "<VlivKod>V</VlivKod></Radek></Cast2></VykazPKPCast2>"));
+
+                string datum = ParseToF(files, xml).Single(l => l.Substring(20, 4) == "8871" && l.Substring(36, 2) == "09");
+                Assert.Equal("30062025", datum.Substring(80, 8));
+                Assert.DoesNotContain("2025", datum.Substring(44, 14));
             }
         }
 
