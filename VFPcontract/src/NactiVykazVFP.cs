@@ -546,6 +546,7 @@ namespace VFPcontract
             AdresarFirem person = this.CreateAdresarFirem();
 
             vykazF4.llTelvovioXML = this.llTelvovioXML;
+            vykazF4.llTelvovioIISSP = this.llTelvovioIISSP;
             bool ret = vykazF4.NactiVykF4(NazevSouboru, person, KamUlozit);
 
             // return Array List of File

@@ -208,7 +208,7 @@ namespace Dalberio.Tests
         public void GxmlBatchHoldsTheMessage()
         {
             var host = Host();
-            Assert.True(host.FElmelinToGXml(Rozvaha(), Out()));
+            Assert.True(host.FElmelinToGXmlIISSP(Rozvaha(), Out()));
 
             Assert.Equal(1, host.PocetSouboru);
             var doc = XDocument.Load(host.SeznamSouboru(1).FullName);
@@ -218,6 +218,12 @@ namespace Dalberio.Tests
             var envelope = vykazy.Elements().Single(e => e.Name.LocalName == "IISSP").Elements().Single();
             Assert.Equal("Envelope", envelope.Name.LocalName);
             Assert.Equal(new[] { "A.I.1.", "B.II.3.", "C.I.1." }, envelope.Descendants().Where(e => e.Name.LocalName == "PolozkaCislo").Select(e => e.Value));
+
+            // The plain GXML batch carries the message as its Telvovio part.
+            Assert.True(host.FElmelinToGXml(Rozvaha(), Out()));
+            vykazy = XDocument.Load(host.SeznamSouboru(1).FullName).Root.Descendants().Single(e => e.Name.LocalName == "Vykazy");
+            Assert.Equal(new[] { "Telvovio" }, vykazy.Elements().Where(e => e.Name.LocalName == "IISSP" || e.Name.LocalName == "Telvovio").Select(e => e.Name.LocalName));
+            Assert.Equal("Envelope", vykazy.Elements().Single(e => e.Name.LocalName == "Telvovio").Elements().Single().Name.LocalName);
         }
 
         [Fact]

@@ -14,7 +14,7 @@ namespace Dalberio.MF.Vykazy
     /// F_Elmelin file -> one message file per report in a folder. NactiVykF2 of the base class reads
     /// the file and builds the messages; this class writes them (with lsComments as XML comments),
     /// splits a too big PAP message (031-034) into parts, optionally wraps each message in a Telvovio
-    /// GXML batch, and lists the files in lsSeznamXML.
+    /// GXML batch (as its IISSP or its Telvovio part), and lists the files in lsSeznamXML.
     /// </summary>
     public class NactiVykazF4 : NactiVykazF
     {
@@ -23,6 +23,9 @@ namespace Dalberio.MF.Vykazy
 
         /// <summary>Write each message wrapped in a Telvovio GXML batch instead of the bare message.</summary>
         public bool llTelvovioXML = false;
+
+        /// <summary>In the GXML batch, carry the message as its IISSP part rather than its Telvovio part.</summary>
+        public bool llTelvovioIISSP = false;
 
         /// <summary>The files written by the last NactiVykF4, in the order of the reports.</summary>
         public List<SeznamXML> lsSeznamXML = new List<SeznamXML>();
@@ -177,7 +180,8 @@ namespace Dalberio.MF.Vykazy
 
         /// <summary>
         /// The message in a Telvovio GXML batch: Davka/Vykazy with the report's IC, year and month
-        /// (from DatumVykaz DDMMYYYY) and the IISSP message.
+        /// (from DatumVykaz DDMMYYYY) and the message as its IISSP part when llTelvovioIISSP is set,
+        /// else as its Telvovio part.
         /// </summary>
         private string GxmlDavka(XmlDocument loZprava, SeznamXML loSoubor)
         {
@@ -187,7 +191,8 @@ namespace Dalberio.MF.Vykazy
                 IC = loSoubor.ICO,
                 Rok = lcDatum.Length == 8 ? lcDatum.Substring(4, 4) : string.Empty,
                 Mesic = lcDatum.Length == 8 ? lcDatum.Substring(2, 2) : string.Empty,
-                IISSP = new Telvovio.Xrg.Server.GXMLDavkaVykazyIISSP { Any = loZprava.DocumentElement }
+                IISSP = this.llTelvovioIISSP ? new Telvovio.Xrg.Server.GXMLDavkaVykazyIISSP { Any = loZprava.DocumentElement } : null,
+                Telvovio = this.llTelvovioIISSP ? null : new Telvovio.Xrg.Server.GXMLDavkaVykazyTelvovio { Any = loZprava.DocumentElement }
             };
             Telvovio.Xrg.Server.GXML loGxml = new Telvovio.Xrg.Server.GXML
             {
