@@ -148,7 +148,7 @@ namespace Dalberio.XmlParser
                     break;
 
                 // 070–075 carry the six PKP parts in order, so Cast1 maps to 070 and Cast6 to 075.
-                // 076 carries the žádanka title.
+                // 076 is the PKZ statement (VykazPKZ), 108 its request (ZadankaPKZ), as in Schema2Cislo.
                 case "070":
                     lcResult = "Pomocný konsolidační přehled  - PKP I";
                     break;
@@ -168,11 +168,11 @@ namespace Dalberio.XmlParser
                     lcResult = "Pomocný konsolidační přehled  - PKP VI";
                     break;
                 case ("076"):
-                    lcResult = "Pomocný konsolidační přehled  - žádanka";
+                    lcResult = "Pomocný konzolidační záznam - výkaz";
                     break;
 
                 case "108":
-                    lcResult = "Pomocný konzolidační záznam - výkaz";
+                    lcResult = "Pomocný konsolidační přehled  - žádanka";
                     break;
 
                 case ("101"):
