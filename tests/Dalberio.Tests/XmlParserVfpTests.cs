@@ -16,7 +16,7 @@ namespace Dalberio.Tests
             var parser = new XmlParserVFP();
             string outFile = files.InDir("out.txt");
             parser.cLogFile = files.InDir("out.log");
-            Assert.True(parser.ParseXmlToData(File.Exists(xml) ? xml : TestFiles.Data(xml), outFile, false, false, false, Parser.DelkaRadku), parser.cErr);
+            Assert.True(parser.ParseXmlToData(xml, outFile, false, false, false, Parser.DelkaRadku), parser.cErr);
             return File.ReadAllLines(outFile, TestFiles.Cp1250);
         }
 
@@ -25,7 +25,7 @@ namespace Dalberio.Tests
         {
             using (var files = new TestFiles())
             {
-                string[] lines = ParseToF(files, "rozvaha.xml");
+                string[] lines = ParseToF(files, TestFiles.Data("rozvaha.xml"));
 
                 string hlav = lines[0];
                 Assert.Equal("00012345", hlav.Substring(0, 8));
@@ -53,7 +53,7 @@ namespace Dalberio.Tests
         {
             using (var files = new TestFiles())
             {
-                string[] data = ParseToF(files, "pkp4.xml").Skip(1).ToArray();
+                string[] data = ParseToF(files, TestFiles.Data("pkp4.xml")).Skip(1).ToArray();
 
                 Assert.Equal(new[] { "0010HVA2000301", "0010HVA2000302", "0010HVB1001201" }, data.Select(l => l.Substring(24, 14)));
                 Assert.Equal(new[] { "+0000000025040", "+0000000010000", "+0000000001200" }, data.Select(l => l.Substring(44, 14)));
